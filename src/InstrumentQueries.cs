@@ -50,7 +50,7 @@ namespace PyroConnect
             return status;
         }
 
-        public static bool QueryGenericString(string txCmd, int targetToken, out string stringDest, int linesExpected)
+        public static bool QueryGenericString(string txCmd, int targetToken, out string stringDest, int linesExpected = 0)
         {
 
             string txCommand = string.Empty;

@@ -328,7 +328,7 @@ namespace PyroConnect
         /// <param name="txString"></param>
         /// <param name="rxString"></param>
         /// <param name="linesExpected">number of lines to expect, if 0 rxString will be null, if 1 - will consider the response from the Pyro as one line</param>
-        public bool transmit(string txString, ref string rxString, int linesExpected)
+        public bool transmit(string txString, ref string rxString, int linesExpected = 0)
         {
             if (!portOjbect.IsOpen)
             {
@@ -842,7 +842,7 @@ namespace PyroConnect
             resetCaptureStartPoint = true;
         }
 
-        public uint PeekQPtr(bool nextAvailable)
+        public uint PeekQPtr(bool nextAvailable = false)
         {
 
             // If Qptr is 0, this end index is the last written slot after a wrap. An empty queue

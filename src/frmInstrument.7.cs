@@ -25,6 +25,8 @@ namespace PyroConnect
     public partial class frmInstrument : DevExpress.XtraEditors.XtraForm
 
     {
+        // These fields repeat frmInstrument.cs's control fields (the two repositoryItemImageComboBox fields are unused).
+#if false
         /// <summary>
         /// Four lamp states are added in order, so StateIndex runs 0 to 3; it starts at 2, the
         /// third shape.
@@ -96,6 +98,7 @@ namespace PyroConnect
         private DevExpress.XtraEditors.TextEdit txtSensor1;
         private DevExpress.XtraEditors.LabelControl labelControl21;
         private DevExpress.XtraEditors.TextEdit txtEmiss2;
+#endif
 
         /// <summary>
         /// Only sets properties on controls it never creates, so every field used here must already

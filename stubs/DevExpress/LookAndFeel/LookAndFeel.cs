@@ -1,0 +1,12 @@
+// Stand-in for DevExpress (DevExpress.LookAndFeel): skin settings, kept and ignored.
+namespace DevExpress.LookAndFeel
+{
+    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
+
+    public class UserLookAndFeel
+    {
+        public string SkinName { get; set; }
+        public bool UseDefaultLookAndFeel { get; set; } = true;
+        public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
+    }
+}
