@@ -226,8 +226,11 @@ namespace PyroConnect
                 updateBaudEnable(editor);
 
 			// The port name runs from "COM" to the next space, so "COM12 USB Serial Port" gives
-			// "COM12". Text without "COM" leaves the previous name unchanged.
+			// "COM12"; a device path such as "/dev/ttyUSB0 Serial Port" gives "/dev/ttyUSB0". Text
+			// with neither leaves the previous name unchanged.
 			int i = editor.Text.IndexOf("COM");
+			if (i < 0)
+				i = editor.Text.IndexOf("/dev/");
 			if (i >= 0)
 			{
 				int j = editor.Text.IndexOf(" ", i);
@@ -1009,10 +1012,6 @@ namespace PyroConnect
                 opened = frmMain.MainCOM.transmit("AUTOSAVE ON\r");
                 if (!opened)
                     return false;
-            }
-            else
-            {
-                opened = false;
             }
 			return opened;
 		}

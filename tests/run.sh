@@ -2,13 +2,13 @@
 # Builds the program, its stand-ins and the tests, then runs the tests under Mono and Xvfb.
 set -uo pipefail
 cd "$(dirname "$0")/.."
-out=artifacts
-dotnet build tests/PyroConnect.Tests/PyroConnect.Tests.csproj -c Release -o $out/tests -nologo -v q || exit 1
+out=${PYRO_TEST_OUT:-artifacts}
+dotnet build tests/PyroConnect.Tests/PyroConnect.Tests.csproj -c Release --artifacts-path $out -nologo -v q || exit 1
 gcc -shared -fPIC -o $out/ptyshim.so stubs/ptyshim/ptyshim.c -ldl || exit 1
 runner=~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe
 log=$(mktemp)
 export MONO_IOMAP=all
-xvfb-run -a env LD_PRELOAD="$PWD/$out/ptyshim.so" mono "$runner" $out/tests/PyroConnect.Tests.dll -parallel none -noshadow 2>&1 | tee "$log"
+xvfb-run -a env LD_PRELOAD="$(realpath $out)/ptyshim.so" mono "$runner" $out/bin/PyroConnect.Tests/release/PyroConnect.Tests.dll -parallel none -noshadow "$@" 2>&1 | tee "$log"
 summary=$(grep -E 'Total: [0-9]+' "$log" | tail -n 1)
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$summary")
 failed=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$summary")
