@@ -164,16 +164,16 @@ namespace PyroConnect
                     else if (pyroType == modelCodeList.modelOR4000E || pyroType == modelCodeList.modelOR4000T || pyroType == modelCodeList.modelOR4100T || pyroType == modelCodeList.modelOR400M)
                     {
                         // Multi-channel flags are bitmasks with bit j for channel j+1. "Emissivity
-                        // 1" and "Reflectivity 1" land in bit 1 (value 2) and the "3" forms in bit
+                        // 1" and "Reflectance 1" land in bit 1 (value 2) and the "3" forms in bit
                         // 3 (value 8), so those fields are read in the second and fourth channel
                         // passes.
                         if (data[1].IndexOf("Emissivity 1") >= 0)
                             hasEmiss |= 2;
-                        if (data[1].IndexOf("Reflectivity 1") >= 0)
+                        if (data[1].IndexOf("Reflectance 1") >= 0)
                             hasReflect |= 2;
                         if (data[1].IndexOf("Emissivity 3") >= 0)
                             hasEmiss |= 8;
-                        if (data[1].IndexOf("Reflectivity 3") >= 0)
+                        if (data[1].IndexOf("Reflectance 3") >= 0)
                             hasReflect |= 8;
 
                         for (int j = 0; j < 4; j++)
@@ -284,6 +284,8 @@ namespace PyroConnect
                                     {
                                         // "h" or "H" marks a high alarm (column 14) and "l" or "L"
                                         // a low alarm (column 13). Any other value sets neither.
+                                        // The space the writer puts after each comma is trimmed.
+                                        travel[f] = travel[f].Trim();
                                         if (travel[f] == "h" || travel[f] == "H")
                                         {
                                             rows[i].Cells[14].Value = true;
@@ -368,6 +370,7 @@ namespace PyroConnect
                                         if (f < travel.Length)
                                         {
                                             int ff = f;
+                                            travel[ff] = travel[ff].Trim();
                                             if (travel[ff] == "h" || travel[ff] == "H")
                                             {
                                                 rows[i].Cells[14].Value = true;
@@ -532,7 +535,7 @@ namespace PyroConnect
         }
 
         /// <summary>
-        /// Unlike the parameterless overload, this one saves to DataTableVisible.
+        /// Like the parameterless overload, this one saves to savedChartDataTableVisible.
         /// </summary>
         public void ToggleDataTable(bool ShowBoth)
         {
@@ -544,7 +547,7 @@ namespace PyroConnect
             {
                 splitContainerChart.PanelVisibility = DevExpress.XtraEditors.SplitPanelVisibility.Panel1;
             }
-            Properties.Settings.Default.DataTableVisible = ShowBoth;
+            Properties.Settings.Default.savedChartDataTableVisible = ShowBoth;
             Properties.Settings.Default.Save();
         }
 

@@ -89,7 +89,7 @@ namespace PyroConnect
         {
             WindowsUIButton button = e.Button as WindowsUIButton;
             // Bit mask of the data present in the recording, handed to the settings dialog: 1 for
-            // temperature, 2 for current, 4, and 16 for EHOLD.
+            // temperature, 2 for current, 4 for ambient, 8 for alarm and 16 for EHOLD.
             byte flags = 0;
 
             // Buttons are told apart by their position in the Buttons collection. A button with no
@@ -112,7 +112,7 @@ namespace PyroConnect
                     if (hasAmbient)
                         flags |= 4;
                     if (hasAlarm)
-                        flags |= 4;
+                        flags |= 8;
                     if (hasEHOLD)
                         flags |= 16;
 

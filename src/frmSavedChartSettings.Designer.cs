@@ -686,6 +686,7 @@ namespace PyroConnect
             this.checkDTShowEHOLD.TabIndex = 123;
             this.checkDTShowEHOLD.Text = "Show EHOLD";
             this.checkDTShowEHOLD.ToolTip = "Click to show the EHOLD or status word value";
+            this.checkDTShowEHOLD.CheckedChanged += new System.EventHandler(this.checkDTShowEHOLD_CheckedChanged);
             // 
             // checkButtonImageOff
             // 
@@ -733,6 +734,7 @@ namespace PyroConnect
             this.checkDTShowAlarm.TabIndex = 120;
             this.checkDTShowAlarm.Text = "Show Alarms";
             this.checkDTShowAlarm.ToolTip = "Click to show the alarm state column in the data table";
+            this.checkDTShowAlarm.CheckedChanged += new System.EventHandler(this.checkDTShowAlarm_CheckedChanged);
             // 
             // checkDTShowAmbient
             // 
@@ -751,6 +753,7 @@ namespace PyroConnect
             this.checkDTShowAmbient.TabIndex = 119;
             this.checkDTShowAmbient.Text = "Show Ambient";
             this.checkDTShowAmbient.ToolTip = "Click to show the ambient temperature column in the data table";
+            this.checkDTShowAmbient.CheckedChanged += new System.EventHandler(this.checkDTShowAmbient_CheckedChanged);
             // 
             // checkDTShowCurrent
             // 
@@ -769,6 +772,7 @@ namespace PyroConnect
             this.checkDTShowCurrent.TabIndex = 118;
             this.checkDTShowCurrent.Text = "Show Currents";
             this.checkDTShowCurrent.ToolTip = "Click to show the current columns in the data table";
+            this.checkDTShowCurrent.CheckedChanged += new System.EventHandler(this.checkDTShowCurrent_CheckedChanged);
             // 
             // checkDTShowTemperature
             // 
@@ -787,6 +791,7 @@ namespace PyroConnect
             this.checkDTShowTemperature.TabIndex = 117;
             this.checkDTShowTemperature.Text = "Show Temperatures";
             this.checkDTShowTemperature.ToolTip = "Click to show the temperature column in the data table";
+            this.checkDTShowTemperature.CheckedChanged += new System.EventHandler(this.checkDTShowTemperature_CheckedChanged);
             // 
             // checkDTShowTime
             // 
@@ -807,6 +812,7 @@ namespace PyroConnect
             this.checkDTShowTime.TabIndex = 116;
             this.checkDTShowTime.Text = "Show Time";
             this.checkDTShowTime.ToolTip = "Click to show the time column in the data table";
+            this.checkDTShowTime.CheckedChanged += new System.EventHandler(this.checkDTShowTime_CheckedChanged);
             // 
             // btnCancel
             // 

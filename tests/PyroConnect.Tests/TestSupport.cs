@@ -66,6 +66,8 @@ namespace PyroConnect.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList())
                 f.Close();
             Application.DoEvents();
+            frmMain.MainCOM.closeIt();
+            frmMain.MainCOM.closeBBPort();
             frmMain.PyroDetails = new PyroInfo();
             frmMain.ComFormState = new ComFormStateInfo();
             frmMain.InstFormState = new InstrumentFormState();
@@ -111,12 +113,18 @@ namespace PyroConnect.Tests
             }
         }
 
+        static string SourceDir([System.Runtime.CompilerServices.CallerFilePath] string file = "")
+        {
+            return Path.GetDirectoryName(file);
+        }
+
         static string FindRoot()
         {
             var dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (dir != null && !Directory.Exists(Path.Combine(dir, "stubs")))
+            while (dir != null && dir.TrimEnd('/').Length > 0 && !Directory.Exists(Path.Combine(dir, "stubs")))
                 dir = Path.GetDirectoryName(dir.TrimEnd('/'));
-            return dir;
+            // Built outside the work tree (PYRO_TEST_OUT): the tree this file was compiled from.
+            return dir != null && Directory.Exists(Path.Combine(dir, "stubs")) ? dir : Path.GetFullPath(Path.Combine(SourceDir(), "..", ".."));
         }
     }
 }
