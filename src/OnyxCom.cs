@@ -675,10 +675,11 @@ namespace PyroConnect
         {
             Thread closeThread = new Thread(new ThreadStart(closeIt));
             closeThread.Start();
-            // Returns once the close thread has started, not when it has finished.
+            // Returns once the close thread has started, not when it has finished. A close that
+            // has already finished is no longer alive, so Join(0) ends the wait for it.
             do
             { }
-            while (!closeThread.IsAlive);
+            while (!closeThread.IsAlive && !closeThread.Join(0));
             Thread.Sleep(1);
             return true;
 
@@ -690,7 +691,7 @@ namespace PyroConnect
             closeThread.Start();
             do
             { }
-            while (!closeThread.IsAlive);
+            while (!closeThread.IsAlive && !closeThread.Join(0));
             Thread.Sleep(1);
             return true;
 

@@ -1,4 +1,4 @@
-// Stand-in for the missing SafeSerialPort: a SerialPort whose Open reports errors optionally and whose DataReceived is raised by polling (Mono neither raises SerialPort.DataReceived nor implements its ReceivedBytesThreshold setter).
+// Stand-in for the missing SafeSerialPort: a SerialPort whose Open reports errors optionally and whose DataReceived is raised by polling (Mono neither raises SerialPort.DataReceived nor implements its ReceivedBytesThreshold setter, and its ReadExisting waits when nothing is waiting).
 using System;
 using System.IO;
 using System.IO.Ports;
@@ -44,6 +44,15 @@ namespace PyroConnect
 
         public SafeSerialPort()
         {
+        }
+
+        /// <summary>
+        /// Returns what is waiting, or an empty string at once when nothing is. Hides the base
+        /// method, which under Mono waits for data (ReadTimeout, infinite by default).
+        /// </summary>
+        public new string ReadExisting()
+        {
+            return BytesToRead > 0 ? base.ReadExisting() : string.Empty;
         }
 
         /// <summary>

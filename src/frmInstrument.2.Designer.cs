@@ -144,6 +144,7 @@ private void InitializeComponentPart5() {
             this.toggleMCEnableCh1.StyleController = this.settingsStyle;
             this.toggleMCEnableCh1.TabIndex = 157;
             this.toggleMCEnableCh1.ToolTip = "Toggle to enable or disable channel output";
+            this.toggleMCEnableCh1.Toggled += new System.EventHandler(this.toggleMCEnableCh1_Toggled);
             // 
             // txtMCAnalogHigh1
             // 
@@ -429,6 +430,7 @@ private void InitializeComponentPart5() {
             this.toggleMCEnableCh2.StyleController = this.settingsStyle;
             this.toggleMCEnableCh2.TabIndex = 166;
             this.toggleMCEnableCh2.ToolTip = "Toggle to enable or disable channel output";
+            this.toggleMCEnableCh2.Toggled += new System.EventHandler(this.toggleMCEnableCh1_Toggled);
             // 
             // txtMCAnalogHigh2
             // 

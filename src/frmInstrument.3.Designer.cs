@@ -86,6 +86,7 @@ namespace PyroConnect
             this.toggleMCEnableCh3.StyleController = this.settingsStyle;
             this.toggleMCEnableCh3.TabIndex = 174;
             this.toggleMCEnableCh3.ToolTip = "Toggle to enable or disable channel output";
+            this.toggleMCEnableCh3.Toggled += new System.EventHandler(this.toggleMCEnableCh1_Toggled);
             this.txtMCAnalogHigh3.EditValue = "1000";
             this.txtMCAnalogHigh3.EnterMoveNextControl = true;
             this.txtMCAnalogHigh3.Location = new System.Drawing.Point(328, 69);
@@ -322,6 +323,7 @@ namespace PyroConnect
             this.toggleMCEnableCh4.StyleController = this.settingsStyle;
             this.toggleMCEnableCh4.TabIndex = 182;
             this.toggleMCEnableCh4.ToolTip = "Toggle to enable or disable channel output";
+            this.toggleMCEnableCh4.Toggled += new System.EventHandler(this.toggleMCEnableCh1_Toggled);
             this.labelControl36.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
             this.labelControl36.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelControl36.Appearance.Options.UseFont = true;
@@ -472,6 +474,7 @@ namespace PyroConnect
             this.btnEMATCH.TabIndex = 173;
             this.btnEMATCH.Text = "Match Emissivity";
             this.btnEMATCH.ToolTip = "Click to calibrate the emissivity";
+            this.btnEMATCH.Click += new System.EventHandler(this.btnEMATCH_Click);
             this.labelControl40.Appearance.Font = new System.Drawing.Font("Segoe UI Semilight", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelControl40.Appearance.Options.UseFont = true;
             this.labelControl40.Location = new System.Drawing.Point(27, 401);
@@ -499,6 +502,7 @@ namespace PyroConnect
             this.txtEMATCH.TabIndex = 165;
             this.txtEMATCH.ToolTip = "Set the target\'s emissivity value.  This is the value that will be calibrated to." +
     "";
+            this.txtEMATCH.Validated += new System.EventHandler(this.txtEMATCH_Validated);
             this.lblScalerHdr.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblScalerHdr.Appearance.Options.UseFont = true;
             this.lblScalerHdr.Location = new System.Drawing.Point(27, 575);

@@ -26,6 +26,8 @@ namespace PyroConnect {
             btnMeasureBHC.TabIndex = 167;
             btnMeasureBHC.Text = "Measure BHC";
             btnMeasureBHC.ToolTip = "Click to measure the black hole current.  Press ESC to cancel measurement.";
+            btnMeasureBHC.Click += new System.EventHandler(btnMeasureBHC_Click);
+            btnMeasureBHC.KeyDown += new System.Windows.Forms.KeyEventHandler(btnMeasureBHC_KeyDown);
             lblECalChannels.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             lblECalChannels.Appearance.ForeColor = System.Drawing.Color.Black;
             lblECalChannels.Appearance.Options.UseFont = true;
@@ -71,6 +73,7 @@ namespace PyroConnect {
             spinECal.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             spinECal.Size = new System.Drawing.Size(54, 24);
             spinECal.TabIndex = 168;
+            spinECal.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(spinECal_Spin);
             toggleEComp.EditValue = true;
             toggleEComp.Location = new System.Drawing.Point(28, 135);
             toggleEComp.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
@@ -127,6 +130,7 @@ namespace PyroConnect {
             toggleEFormat.StyleController = settingsStyle;
             toggleEFormat.TabIndex = 161;
             toggleEFormat.ToolTip = "Toggle to set format to reflectance or emissivity";
+            toggleEFormat.Toggled += new System.EventHandler(toggleEFormat_Toggled);
             toggleEnableEmiss.EditValue = true;
             toggleEnableEmiss.Location = new System.Drawing.Point(28, 79);
             toggleEnableEmiss.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);

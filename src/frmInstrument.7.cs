@@ -730,6 +730,7 @@ namespace PyroConnect
             this.txtTrans.Size = new System.Drawing.Size(77, 24);
             this.txtTrans.TabIndex = 99;
             this.txtTrans.ToolTip = "Set the window transmittance factor from 0.05 to 1.000 (typical is 1.000)";
+            this.txtTrans.Validated += new System.EventHandler(this.txtTrans_Validated);
             // 
             // txtSensor1
             // 
@@ -750,6 +751,7 @@ namespace PyroConnect
             this.txtSensor1.Size = new System.Drawing.Size(77, 24);
             this.txtSensor1.TabIndex = 97;
             this.txtSensor1.ToolTip = "Set the fiber optic cable sensor factor (for fiber cable configurations only)";
+            this.txtSensor1.Validated += new System.EventHandler(this.txtSensor1_Validated);
             // 
             // labelControl21
             // 

@@ -34,6 +34,7 @@ namespace PyroConnect
             this.txtEmiss1.Size = new System.Drawing.Size(77, 24);
             this.txtEmiss1.TabIndex = 93;
             this.txtEmiss1.ToolTip = "Set the fixed emissivity for first color channel";
+            this.txtEmiss1.Validated += new System.EventHandler(this.txtEmiss1_Validated);
             this.labelControl4.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75F);
             this.labelControl4.Appearance.Options.UseFont = true;
             this.labelControl4.Location = new System.Drawing.Point(28, 534);

@@ -1576,6 +1576,7 @@ namespace PyroConnect
             this.lblLogParameters.Size = new System.Drawing.Size(158, 21);
             this.lblLogParameters.TabIndex = 131;
             this.lblLogParameters.Text = "Data log parameters";
+            this.lblLogParameters.EnabledChanged += new System.EventHandler(this.lblLogParameters_EnabledChanged);
             // 
             // label7
             // 
@@ -1929,6 +1930,7 @@ namespace PyroConnect
             this.checkDTShowEHOLD.TabIndex = 119;
             this.checkDTShowEHOLD.Text = "Show Emissivity HOLD";
             this.checkDTShowEHOLD.ToolTip = "Click to show the emissivity hold status in the data table";
+            this.checkDTShowEHOLD.CheckedChanged += new System.EventHandler(this.checkDTShowEHOLD_CheckedChanged);
             // 
             // checkDTShowValidFlag
             // 
@@ -1949,6 +1951,7 @@ namespace PyroConnect
             this.checkDTShowValidFlag.TabIndex = 118;
             this.checkDTShowValidFlag.Text = "Show Cutoff Status";
             this.checkDTShowValidFlag.ToolTip = "Click to show a flag which indicates temperature is out of bounds";
+            this.checkDTShowValidFlag.CheckedChanged += new System.EventHandler(this.checkDTShowValidFlag_CheckedChanged);
             // 
             // checkDTShowUserComment
             // 
@@ -1969,6 +1972,7 @@ namespace PyroConnect
             this.checkDTShowUserComment.TabIndex = 117;
             this.checkDTShowUserComment.Text = "Show User Comment";
             this.checkDTShowUserComment.ToolTip = "Click to show the alarm state column in the data table";
+            this.checkDTShowUserComment.CheckedChanged += new System.EventHandler(this.checkDTShowUserComment_CheckedChanged);
             // 
             // checkDTShowAlarm
             // 
@@ -1989,6 +1993,7 @@ namespace PyroConnect
             this.checkDTShowAlarm.TabIndex = 116;
             this.checkDTShowAlarm.Text = "Show Alarms";
             this.checkDTShowAlarm.ToolTip = "Click to show the alarm state column in the data table";
+            this.checkDTShowAlarm.CheckedChanged += new System.EventHandler(this.checkDTShowAlarm_CheckedChanged);
             // 
             // checkDTShowAmbient
             // 
@@ -2009,6 +2014,7 @@ namespace PyroConnect
             this.checkDTShowAmbient.TabIndex = 115;
             this.checkDTShowAmbient.Text = "Show Ambient";
             this.checkDTShowAmbient.ToolTip = "Click to show the ambient temperature column in the data table";
+            this.checkDTShowAmbient.CheckedChanged += new System.EventHandler(this.checkDTShowAmbient_CheckedChanged);
             // 
             // checkDTShowCurrent
             // 
@@ -2029,6 +2035,7 @@ namespace PyroConnect
             this.checkDTShowCurrent.TabIndex = 114;
             this.checkDTShowCurrent.Text = "Show Currents";
             this.checkDTShowCurrent.ToolTip = "Click to show the current columns in the data table";
+            this.checkDTShowCurrent.CheckedChanged += new System.EventHandler(this.checkDTShowCurrent_CheckedChanged);
             // 
             // checkDTShowTemperature
             // 
@@ -2049,6 +2056,7 @@ namespace PyroConnect
             this.checkDTShowTemperature.TabIndex = 113;
             this.checkDTShowTemperature.Text = "Show Temperatures";
             this.checkDTShowTemperature.ToolTip = "Click to show the temperature column in the data table";
+            this.checkDTShowTemperature.CheckedChanged += new System.EventHandler(this.checkDTShowTemperature_CheckedChanged);
             // 
             // checkDTShowTime
             // 
@@ -2069,6 +2077,7 @@ namespace PyroConnect
             this.checkDTShowTime.TabIndex = 112;
             this.checkDTShowTime.Text = "Show time";
             this.checkDTShowTime.ToolTip = "Click to show the time column in the data table";
+            this.checkDTShowTime.CheckedChanged += new System.EventHandler(this.checkDTShowTime_CheckedChanged);
             // 
             // btnCancel
             // 

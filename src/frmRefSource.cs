@@ -98,7 +98,7 @@ namespace PyroConnect
             {
                 float volts = 0, amps = 0;
                 float.TryParse(toke[1], out volts);
-                float.TryParse(toke[1], out amps);
+                float.TryParse(toke[2], out amps);
                 frmMain.BBDetails.powerDraw = volts * amps;
             }
             // end BB stuff

@@ -14,18 +14,22 @@
 //                   defaults: OR4000T and OR4100T 1,1,1,1; OR4000E 1,0,0,0; OR400M/T 1;
 //                   MXE 1,3 (its LED module makes ?CHANNEL 1 answer 3).
 //   --8n1           start in 8-N-1 (ONYX/MXE then report AP_BINARY ON and stream binary without
-//                   the AP_EVENPARITY 0 step of a manual connect).
+//                   the AP_EVENPARITY 0 step of a manual connect). The default is 7-E-1.
 //   --zero-fail     ZERO OFFSET replies with the failure text.
 //   --verbose       log every command and reply on stderr.
 //
 // Behaviour (as src/OnyxCom.cs and its callers expect it): commands end in CR; every reply line ends in
-// CR LF and a whole reply goes out in one write. Set commands answer OK, unknown commands
-// "Invalid command". OUT n (n != 0) answers OK and starts streaming at the ?RPS rate; OUT 0 stops
-// it. ONYX/MXE stream binary packets (header {uint seq, ushort readings=1, short ambient*100}, data
-// {float ch1Temp, ch2Temp, ch1Curr, ch2Curr, ushort stat}, little-endian, packed) when AP_BINARY is
-// ON and the unit is in 8-N-1 (AP_EVENPARITY 0), starting at least 50 ms after the OK; all other
-// cases stream ASCII lines. ?CHANNEL codes: 0 none, 1 temperature, 3 LED. AP_ETHERNETENABLE n:
-// 0 off, 1 DHCP, 2 static. Settings live in memory for the life of the process.
+// CR LF and a whole reply goes out in one write. Framing: the pyrometer talks 7-E-1 while AP_EVENPARITY
+// is ON (AP_EVEN is the same setting), else 8-N-1, switching after its reply; the 400R is always
+// 7-E-1. At 7-E-1 the eighth bit of each byte on the pty is the even-parity bit (stubs/ptyshim does
+// the same for the program's port), so a host at the other framing gets garbled text, as on a wire.
+// Set commands answer OK, unknown commands "Invalid command". OUT n (n != 0) answers OK and starts
+// streaming at the ?RPS rate; OUT 0 stops it. ONYX/MXE stream binary packets (header {uint seq,
+// ushort readings=1, short ambient*100}, data {float ch1Temp, ch2Temp, ch1Curr, ch2Curr, ushort
+// stat}, little-endian, packed) when AP_BINARY is ON and the unit is in 8-N-1 (AP_EVENPARITY 0),
+// starting at least 50 ms after the OK; all other cases stream ASCII lines. ?CHANNEL codes: 0 none,
+// 1 temperature, 3 LED. AP_ETHERNETENABLE n: 0 off, 1 DHCP, 2 static. Settings live in memory for
+// the life of the process.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -63,6 +67,7 @@ namespace PyroDevice
             if (opt.ContainsKey("bb"))
             {
                 var line = new Line(opt["bb"]);
+                line.SevenE1 = () => true;
                 line.Start(new RefSource().Handle);
             }
             Console.WriteLine("PyroDevice ready" + (opt.ContainsKey("port") ? " " + (opt.ContainsKey("model") ? opt["model"].ToUpperInvariant() : "ONYX") + " on " + opt["port"] : "") + (opt.ContainsKey("bb") ? " 400R on " + opt["bb"] : ""));
@@ -83,6 +88,8 @@ namespace PyroDevice
     class Line
     {
         public static bool Verbose;
+        /// <summary>True while the line runs at 7-E-1 (the eighth bit carries even parity).</summary>
+        public Func<bool> SevenE1 = () => false;
         readonly int rfd, wfd;
         readonly string path;
         readonly object writeLock = new object();
@@ -142,7 +149,9 @@ namespace PyroDevice
                 }
                 for (int i = 0; i < n; i++)
                 {
-                    char c = (char)(buf[i] & 0x7F);
+                    // 7-E-1: a parity error gives a NUL; 8-N-1: a set eighth bit is no ASCII character.
+                    bool e1 = SevenE1();
+                    char c = !e1 ? (char)buf[i] : Parity(buf[i]) == buf[i] >> 7 ? (char)(buf[i] & 0x7F) : '\0';
                     if (c != '\r')
                     {
                         if (c != '\n')
@@ -158,6 +167,7 @@ namespace PyroDevice
                         continue;
                     }
                     string reply;
+                    bool replyE1 = SevenE1();   // a reply goes out in the framing its command came in
                     try
                     {
                         reply = handler(text);
@@ -173,7 +183,7 @@ namespace PyroDevice
                     }
                     if (!string.IsNullOrEmpty(reply))
                     {
-                        SendLines(reply);
+                        Send(Encoding.ASCII.GetBytes(reply + "\r\n"), replyE1);
                     }
                 }
             }
@@ -187,6 +197,25 @@ namespace PyroDevice
 
         public void Send(byte[] data)
         {
+            Send(data, SevenE1());
+        }
+
+        static int Parity(byte b)
+        {
+            int ones = 0;
+            for (int v = b & 0x7F; v != 0; v >>= 1)
+            {
+                ones += v & 1;
+            }
+            return ones & 1;
+        }
+
+        void Send(byte[] data, bool e1)
+        {
+            if (e1)
+            {
+                data = data.Select(b => (byte)((b & 0x7F) | Parity(b) << 7)).ToArray();
+            }
             lock (writeLock)
             {
                 int off = 0;
@@ -248,6 +277,7 @@ namespace PyroDevice
                 throw new ArgumentException("unknown model " + model);
             }
             this.line = line;
+            line.SevenE1 = () => Get("AP_EVENPARITY") == "ON";
             serial = opt.TryGetValue("serial", out m) && m.Length > 0 ? m : "123456";
             partNo = opt.TryGetValue("partno", out m) && m.Length > 0 ? m : "090-0000-000";
             zeroFail = opt.ContainsKey("zero-fail");
@@ -279,7 +309,7 @@ namespace PyroDevice
             Def("AP_ALARM", false, "AP_ALARM = {1}", "I", "0");
             Def("RS485", false, "RS485 {1}", "ONOFF", "OFF");
             Def("TERMRS485", false, "TERMRS485 {1}", "ONOFF", "OFF");
-            Def("NETBAUD", false, "NETBAUD network module baud is {1}", "I", "115200");
+            Def("NETBAUD", false, "NETBAUD network module baud {1}", "I", "115200");
             Def("ESLOPE", false, "ESLOPE {1}", "F3", "1.000");
             Def("EMISS", true, "EMISS {0} {1}", "F3", "0.950");
             Def("SENSOR", true, "SENSOR {0} {1}", "F3", "1.000");

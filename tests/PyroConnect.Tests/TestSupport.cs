@@ -62,12 +62,14 @@ namespace PyroConnect.Tests
         // Closes every window and forgets what the last test left in frmMain's static state.
         public static void Reset()
         {
-            XtraMessageBox.Responder = null;
+            // Closing after a failed test may meet a box (capture running, a port whose instrument
+            // has gone) that nobody is there to answer, or a port that can no longer be closed.
+            XtraMessageBox.Responder = (text, caption, buttons) => DialogResult.OK;
             foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList())
                 f.Close();
             Application.DoEvents();
-            frmMain.MainCOM.closeIt();
-            frmMain.MainCOM.closeBBPort();
+            foreach (Action close in new Action[] { frmMain.MainCOM.closeIt, frmMain.MainCOM.closeBBPort })
+                try { close(); } catch (Exception) { }
             frmMain.PyroDetails = new PyroInfo();
             frmMain.ComFormState = new ComFormStateInfo();
             frmMain.InstFormState = new InstrumentFormState();
@@ -92,6 +94,8 @@ namespace PyroConnect.Tests
 
         public void Dispose()
         {
+            // A close running on its own thread (OnyxCom.safeClose) must end while the port exists.
+            UI.WaitFor(() => !frmMain.MainCOM.pOpen && !frmMain.MainCOM.pOpenBB, 500);
             Run("stop-devices.sh", "");
         }
 
