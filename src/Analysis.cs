@@ -1,4 +1,4 @@
-// Stand-in for the missing Analysis helpers (hundred rounding, series statistics), statPacket and StringSplitter.
+// Analysis helpers (hundred rounding, series statistics), statPacket and StringSplitter.
 using System;
 using DevExpress.XtraCharts;
 

@@ -1,4 +1,4 @@
-// Stand-in for the missing COMPortInfo: one entry of frmMain.cInfo, the system's serial ports.
+// COMPortInfo: one entry of frmMain.cInfo, the system's serial ports.
 namespace PyroConnect
 {
     public class COMPortInfo

@@ -1,4 +1,4 @@
-// Stand-in for the missing classes of frmMain's static state objects (PyroDetails, InstFormState, ComFormState, ...).
+// The classes of frmMain's static state objects (PyroDetails, InstFormState, ComFormState, ...).
 namespace PyroConnect
 {
     /// <summary>

@@ -1,4 +1,4 @@
-// Stand-in for the program's missing enums, delegate and reading/packet structs (not in the first commit).
+// The program's enums, delegate and reading/packet structs (not in the first commit).
 using System;
 using System.Runtime.InteropServices;
 

@@ -1,4 +1,4 @@
-// Stand-in for the missing SafeSerialPort: a SerialPort whose Open reports errors optionally and whose DataReceived is raised by polling (Mono neither raises SerialPort.DataReceived nor implements its ReceivedBytesThreshold setter, and its ReadExisting waits when nothing is waiting).
+// SafeSerialPort: a SerialPort whose Open reports errors optionally and whose DataReceived is raised by polling (Mono neither raises SerialPort.DataReceived nor implements its ReceivedBytesThreshold setter, and its ReadExisting waits when nothing is waiting).
 using System;
 using System.IO;
 using System.IO.Ports;

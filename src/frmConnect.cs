@@ -1134,7 +1134,7 @@ namespace PyroConnect
                     float fBBCurrent = 0;
                     float fBBVoltage = 0;
                     float.TryParse(words[1], out fBBCurrent);
-                    float.TryParse(words[1], out fBBVoltage);
+                    float.TryParse(words[2], out fBBVoltage);
                     frmMain.BBDetails.powerDraw = fBBCurrent * fBBVoltage;
                 }
             }

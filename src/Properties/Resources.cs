@@ -1,4 +1,4 @@
-// Stand-in for the missing generated resources class (Properties/Resources.resx): the connection icons and the Stop image.
+// The resources class that Properties/Resources.resx would generate: the connection icons and the Stop image.
 namespace PyroConnect.Properties
 {
     internal class Resources

@@ -1,4 +1,4 @@
-// Stand-in for the missing generated settings class (Properties/Settings.settings): the program's 51 saved settings.
+// The settings class that Properties/Settings.settings would generate: the program's 51 saved settings.
 namespace PyroConnect.Properties
 {
     internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
