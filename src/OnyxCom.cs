@@ -86,8 +86,8 @@ namespace PyroConnect
             // create objects - unit will NOT be open - k?
             ackTimer = new System.Timers.Timer();                           // tracking ack byte
             ackTimer.Interval = 200;
-            // One-shot timer: OnTimedEvent disables it on expiry, and that is what ends the
-            // transmit wait loops.
+            // One-shot timer: it disables itself on expiry, and that is what ends the transmit
+            // wait loops.
             ackTimer.AutoReset = false;
             ackTimer.Elapsed += OnTimedEvent;
 
@@ -266,8 +266,7 @@ namespace PyroConnect
                 }
                 ackTimer.Enabled = true;
                 // Spins on the calling thread without pumping messages. It ends when the receive
-                // handler sets ackReceived, or when the 200 ms timer elapses and OnTimedEvent
-                // disables it.
+                // handler sets ackReceived, or when the 200 ms one-shot timer elapses.
                 while (ackTimer.Enabled && !ackReceived) { ; }
                 ackTimer.Enabled = false;
                 return ackReceived;
@@ -813,14 +812,10 @@ namespace PyroConnect
 
         private static void OnTimedEvent(Object source, ElapsedEventArgs e)
         {
-            System.Timers.Timer timer = (System.Timers.Timer)source;
-            timer.Enabled = false;
         }
 
         private static void OnTimedEventBB(Object source, ElapsedEventArgs e)
         {
-            System.Timers.Timer timer = (System.Timers.Timer)source;
-            timer.Enabled = false;
         }
 
         private int countOccurences(string source, char target)

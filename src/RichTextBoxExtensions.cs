@@ -13,17 +13,17 @@ namespace PyroConnect
         {
             if (box.InvokeRequired)
             {
-                // Each step is a separate Invoke, and each call blocks this thread until the UI
-                // thread runs it.
-                box.Invoke(new MethodInvoker(delegate ()
+                // Each step is posted with BeginInvoke, so the receiving thread does not wait for
+                // the UI thread; the steps run there in order.
+                box.BeginInvoke(new MethodInvoker(delegate ()
                 { box.SelectionStart = box.TextLength; }));
-                box.Invoke(new MethodInvoker(delegate ()
+                box.BeginInvoke(new MethodInvoker(delegate ()
                 { box.SelectionLength = 0; }));
-                box.Invoke(new MethodInvoker(delegate ()
+                box.BeginInvoke(new MethodInvoker(delegate ()
                 { box.SelectionColor = color; }));
-                box.Invoke(new MethodInvoker(delegate ()
+                box.BeginInvoke(new MethodInvoker(delegate ()
                 { box.AppendText(text); }));
-                box.Invoke(new MethodInvoker(delegate ()
+                box.BeginInvoke(new MethodInvoker(delegate ()
                 { box.SelectionColor = box.ForeColor; }));
             }
             else

@@ -405,6 +405,26 @@ namespace PyroConnect.Tests
         }
 
         [Fact]
+        public void RepeatedReplyTimeoutsLeaveTheInstrumentWorking()
+        {
+            // An empty target gets a one-line refusal where two lines are awaited, so each match
+            // waits out the reply timer.
+            Session("ONYX", (main, f) =>
+            {
+                Boxes();
+                for (int i = 0; i < 6; i++)
+                {
+                    SetText(f, "txtTempMatch", "");
+                    Press(f, "btnTempMatch");
+                    Assert.Equal("Calibrate", Text(f, "btnTempMatch"));
+                }
+                string r = "";
+                Assert.True(frmMain.MainCOM.transmit("?UNITS\r", ref r, 0));
+                Assert.Contains("DEG C", r);
+            });
+        }
+
+        [Fact]
         public void WorkIsRefusedWhileDisconnectedOrCapturing()
         {
             UI.Reset();

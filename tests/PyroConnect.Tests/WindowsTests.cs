@@ -154,6 +154,28 @@ namespace PyroConnect.Tests
         }
 
         [Fact]
+        public void WithTheCommMonitorOpenTheRefSourceReadsAndAppliesItsValues()
+        {
+            Connected("BB", false, true, main =>
+            {
+                UI.Click(main, "barCommMonitor");
+                var view = UI.Field<RichTextBox>(UI.Open<frmCommMonitor>(), "rtDisplay");
+                UI.Click(main, "iRefSource");
+                var r = UI.Open<frmRefSource>();
+                Func<string, string> text = name => UI.Field<Control>(r, name).Text;
+                UI.Field<SimpleButton>(r, "btnReloadSettings").PerformClick();
+                Assert.Equal("48.960 W", text("lblLampPower"));
+
+                // Set-point 3 is applied and read back (4.40 A x 8.60 V).
+                UI.Field<SpinEdit>(r, "spinBBSetpoint").PerformSpin(true);
+                UI.Field<SimpleButton>(r, "btnApply").PerformClick();
+                Assert.Equal(new[] { "CAL 3", "2400.0", "37.840 W" },
+                    new[] { UI.Field<DigitalGauge>(r, "bbSetpointDisplay").Text, text("lblColorTemp"), text("lblLampPower") });
+                Assert.True(UI.WaitFor(() => view.Text.Contains("OUT 4.40 8.60 2400.0")), view.Text);
+            });
+        }
+
+        [Fact]
         public void WithNothingConnectedGaugesAndMonitorTakeNoInput()
         {
             Connected(null, false, false, main =>
