@@ -117,6 +117,8 @@ namespace PyroConnect
                         flags |= 16;
 
                     settings = new frmSavedChartSettings(this, ref onyxSavedChart, ref dataGridSavedChart, pyroType, myY2Index, flags);
+                    settingsDlgOpen = true;
+                    settings.FormClosed += delegate { settingsDlgOpen = false; };
                     settings.Show();
                 }
                 else if (e.Button == captureChartButtons.Buttons[1])
@@ -196,7 +198,7 @@ namespace PyroConnect
             labelSeriesControlMapper[1] = lblStat31;
             labelSeriesControlMapper[2] = lblStat41;
             labelSeriesControlMapper[3] = lblStat51;
-            labelSeriesControlMapper[4] = lblStat51;
+            labelSeriesControlMapper[4] = lblStat61;
 
              // Both ends are truncated to whole sample indices. Only the upper end is clamped to
              // the last grid row below.
@@ -481,7 +483,7 @@ namespace PyroConnect
 
                                 onyxSavedChart.Series[1].Visible = true;
                                 onyxSavedChart.Series[1].ShowInLegend = true;
-                                if (((hasEmiss & 128) != 0) || ((hasEmiss & 128) != 0))
+                                if (((hasEmiss & 8) != 0) || ((hasReflect & 8) != 0))
                                 {
                                     onyxSavedChart.Series[3].Visible = true;
                                     onyxSavedChart.Series[3].ShowInLegend = true;                                   
@@ -533,7 +535,7 @@ namespace PyroConnect
         }
         /// <summary>
         /// Copies the statistics pop-up as comma-separated text. It starts with the window line and
-        /// the header row, then adds one row for each of series 0–3 whose Visible flag is set. The
+        /// the header row, then adds one row for each of series 0–4 whose Visible flag is set. The
         /// label text is copied as displayed, so the number formats match the screen.
         /// </summary>
         private void flyoutPanel1_ButtonClick(object sender, FlyoutPanelButtonClickEventArgs e)
@@ -551,6 +553,8 @@ namespace PyroConnect
                 clipboard += (lblStat41.Text + ", " + lblStat42.Text + ", " + lblStat43.Text + ", " + lblStat44.Text + ", " + lblStat45.Text + ", " + lblStat46.Text + ", " + lblStat47.Text + "\r\n");
             if (onyxSavedChart.Series[3].Visible == true)
                 clipboard += (lblStat51.Text + ", " + lblStat52.Text + ", " + lblStat53.Text + ", " + lblStat54.Text + ", " + lblStat55.Text + ", " + lblStat56.Text + ", " + lblStat57.Text + "\r\n");
+            if (onyxSavedChart.Series[4].Visible == true)
+                clipboard += (lblStat61.Text + ", " + lblStat62.Text + ", " + lblStat63.Text + ", " + lblStat64.Text + ", " + lblStat65.Text + ", " + lblStat66.Text + ", " + lblStat67.Text + "\r\n");
 
             Clipboard.SetText(clipboard, TextDataFormat.UnicodeText);
 

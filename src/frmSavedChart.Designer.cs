@@ -44,6 +44,12 @@ namespace PyroConnect
             this.flyoutPanelAnalysis = new DevExpress.Utils.FlyoutPanelControl();
             this.lblStatWindow = new DevExpress.XtraEditors.LabelControl();
             this.tableLayoutPanelAnalyze = new System.Windows.Forms.TableLayoutPanel();
+            this.lblStat67 = new DevExpress.XtraEditors.LabelControl();
+            this.lblStat66 = new DevExpress.XtraEditors.LabelControl();
+            this.lblStat65 = new DevExpress.XtraEditors.LabelControl();
+            this.lblStat64 = new DevExpress.XtraEditors.LabelControl();
+            this.lblStat63 = new DevExpress.XtraEditors.LabelControl();
+            this.lblStat62 = new DevExpress.XtraEditors.LabelControl();
             this.lblStat57 = new DevExpress.XtraEditors.LabelControl();
             this.lblStat56 = new DevExpress.XtraEditors.LabelControl();
             this.lblStat55 = new DevExpress.XtraEditors.LabelControl();
@@ -68,6 +74,7 @@ namespace PyroConnect
             this.lblStat24 = new DevExpress.XtraEditors.LabelControl();
             this.lblStat23 = new DevExpress.XtraEditors.LabelControl();
             this.lblStat22 = new DevExpress.XtraEditors.LabelControl();
+            this.lblStat61 = new DevExpress.XtraEditors.LabelControl();
             this.lblStat51 = new DevExpress.XtraEditors.LabelControl();
             this.lblStat41 = new DevExpress.XtraEditors.LabelControl();
             this.lblStat31 = new DevExpress.XtraEditors.LabelControl();
@@ -393,7 +400,7 @@ namespace PyroConnect
             new DevExpress.Utils.PeekFormButton("Copy", true, buttonImageOptions1, DevExpress.XtraBars.Docking2010.ButtonStyle.PushButton, "Click to copy data statistics to the clipboard", -1, true, null, true, false, true, null, -1, false)});
             this.flyoutPanel1.OptionsButtonPanel.ShowButtonPanel = true;
             this.flyoutPanel1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 30);
-            this.flyoutPanel1.Size = new System.Drawing.Size(650, 174);
+            this.flyoutPanel1.Size = new System.Drawing.Size(650, 198);
             this.flyoutPanel1.TabIndex = 50;
             this.flyoutPanel1.ButtonClick += new DevExpress.Utils.FlyoutPanelButtonClickEventHandler(this.flyoutPanel1_ButtonClick);
             // 
@@ -406,7 +413,7 @@ namespace PyroConnect
             this.flyoutPanelAnalysis.Location = new System.Drawing.Point(0, 0);
             this.flyoutPanelAnalysis.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.flyoutPanelAnalysis.Name = "flyoutPanelAnalysis";
-            this.flyoutPanelAnalysis.Size = new System.Drawing.Size(650, 144);
+            this.flyoutPanelAnalysis.Size = new System.Drawing.Size(650, 168);
             this.flyoutPanelAnalysis.TabIndex = 0;
             // 
             // lblStatWindow
@@ -436,6 +443,12 @@ namespace PyroConnect
             this.tableLayoutPanelAnalyze.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.20159F));
             this.tableLayoutPanelAnalyze.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 13.39523F));
             this.tableLayoutPanelAnalyze.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 15.11936F));
+            this.tableLayoutPanelAnalyze.Controls.Add(this.lblStat67, 6, 5);
+            this.tableLayoutPanelAnalyze.Controls.Add(this.lblStat66, 5, 5);
+            this.tableLayoutPanelAnalyze.Controls.Add(this.lblStat65, 4, 5);
+            this.tableLayoutPanelAnalyze.Controls.Add(this.lblStat64, 3, 5);
+            this.tableLayoutPanelAnalyze.Controls.Add(this.lblStat63, 2, 5);
+            this.tableLayoutPanelAnalyze.Controls.Add(this.lblStat62, 1, 5);
             this.tableLayoutPanelAnalyze.Controls.Add(this.lblStat57, 6, 4);
             this.tableLayoutPanelAnalyze.Controls.Add(this.lblStat56, 5, 4);
             this.tableLayoutPanelAnalyze.Controls.Add(this.lblStat55, 4, 4);
@@ -460,6 +473,7 @@ namespace PyroConnect
             this.tableLayoutPanelAnalyze.Controls.Add(this.lblStat24, 3, 1);
             this.tableLayoutPanelAnalyze.Controls.Add(this.lblStat23, 2, 1);
             this.tableLayoutPanelAnalyze.Controls.Add(this.lblStat22, 1, 1);
+            this.tableLayoutPanelAnalyze.Controls.Add(this.lblStat61, 0, 5);
             this.tableLayoutPanelAnalyze.Controls.Add(this.lblStat51, 0, 4);
             this.tableLayoutPanelAnalyze.Controls.Add(this.lblStat41, 0, 3);
             this.tableLayoutPanelAnalyze.Controls.Add(this.lblStat31, 0, 2);
@@ -475,14 +489,111 @@ namespace PyroConnect
             this.tableLayoutPanelAnalyze.Location = new System.Drawing.Point(2, 20);
             this.tableLayoutPanelAnalyze.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.tableLayoutPanelAnalyze.Name = "tableLayoutPanelAnalyze";
-            this.tableLayoutPanelAnalyze.RowCount = 5;
+            this.tableLayoutPanelAnalyze.RowCount = 6;
             this.tableLayoutPanelAnalyze.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 20.00049F));
             this.tableLayoutPanelAnalyze.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 20.0005F));
             this.tableLayoutPanelAnalyze.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 20.0005F));
             this.tableLayoutPanelAnalyze.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 19.9985F));
             this.tableLayoutPanelAnalyze.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 20F));
-            this.tableLayoutPanelAnalyze.Size = new System.Drawing.Size(646, 122);
+            this.tableLayoutPanelAnalyze.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 20F));
+            this.tableLayoutPanelAnalyze.Size = new System.Drawing.Size(646, 146);
             this.tableLayoutPanelAnalyze.TabIndex = 2;
+            // 
+            // lblStat67
+            // 
+            this.lblStat67.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.lblStat67.Appearance.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.lblStat67.Appearance.Options.UseBackColor = true;
+            this.lblStat67.Appearance.Options.UseFont = true;
+            this.lblStat67.Appearance.Options.UseTextOptions = true;
+            this.lblStat67.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblStat67.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblStat67.Location = new System.Drawing.Point(550, 122);
+            this.lblStat67.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.lblStat67.Name = "lblStat67";
+            this.lblStat67.Size = new System.Drawing.Size(93, 22);
+            this.lblStat67.TabIndex = 55;
+            this.lblStat67.Text = "0.00";
+            // 
+            // lblStat66
+            // 
+            this.lblStat66.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.lblStat66.Appearance.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.lblStat66.Appearance.Options.UseBackColor = true;
+            this.lblStat66.Appearance.Options.UseFont = true;
+            this.lblStat66.Appearance.Options.UseTextOptions = true;
+            this.lblStat66.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblStat66.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblStat66.Location = new System.Drawing.Point(464, 122);
+            this.lblStat66.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.lblStat66.Name = "lblStat66";
+            this.lblStat66.Size = new System.Drawing.Size(80, 22);
+            this.lblStat66.TabIndex = 54;
+            this.lblStat66.Text = "0.00";
+            // 
+            // lblStat65
+            // 
+            this.lblStat65.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.lblStat65.Appearance.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.lblStat65.Appearance.Options.UseBackColor = true;
+            this.lblStat65.Appearance.Options.UseFont = true;
+            this.lblStat65.Appearance.Options.UseTextOptions = true;
+            this.lblStat65.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblStat65.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblStat65.Location = new System.Drawing.Point(386, 122);
+            this.lblStat65.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.lblStat65.Name = "lblStat65";
+            this.lblStat65.Size = new System.Drawing.Size(72, 22);
+            this.lblStat65.TabIndex = 53;
+            this.lblStat65.Text = "0.00";
+            // 
+            // lblStat64
+            // 
+            this.lblStat64.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.lblStat64.Appearance.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.lblStat64.Appearance.Options.UseBackColor = true;
+            this.lblStat64.Appearance.Options.UseFont = true;
+            this.lblStat64.Appearance.Options.UseTextOptions = true;
+            this.lblStat64.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblStat64.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblStat64.Location = new System.Drawing.Point(292, 122);
+            this.lblStat64.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.lblStat64.Name = "lblStat64";
+            this.lblStat64.Size = new System.Drawing.Size(88, 22);
+            this.lblStat64.TabIndex = 52;
+            this.lblStat64.Text = "0.00";
+            // 
+            // lblStat63
+            // 
+            this.lblStat63.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.lblStat63.Appearance.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.lblStat63.Appearance.Options.UseBackColor = true;
+            this.lblStat63.Appearance.Options.UseFont = true;
+            this.lblStat63.Appearance.Options.UseTextOptions = true;
+            this.lblStat63.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblStat63.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblStat63.Location = new System.Drawing.Point(198, 122);
+            this.lblStat63.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.lblStat63.Name = "lblStat63";
+            this.lblStat63.Size = new System.Drawing.Size(88, 22);
+            this.lblStat63.TabIndex = 51;
+            this.lblStat63.Text = "0.00";
+            // 
+            // lblStat62
+            // 
+            this.lblStat62.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.lblStat62.Appearance.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.lblStat62.Appearance.Options.UseBackColor = true;
+            this.lblStat62.Appearance.Options.UseFont = true;
+            this.lblStat62.Appearance.Options.UseTextOptions = true;
+            this.lblStat62.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lblStat62.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblStat62.Location = new System.Drawing.Point(104, 122);
+            this.lblStat62.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.lblStat62.Name = "lblStat62";
+            this.lblStat62.Size = new System.Drawing.Size(88, 22);
+            this.lblStat62.TabIndex = 50;
+            this.lblStat62.Text = "0.00";
             // 
             // lblStat57
             // 
@@ -867,6 +978,22 @@ namespace PyroConnect
             this.lblStat22.Size = new System.Drawing.Size(88, 20);
             this.lblStat22.TabIndex = 14;
             this.lblStat22.Text = "0.00";
+            // 
+            // lblStat61
+            // 
+            this.lblStat61.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.lblStat61.Appearance.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.lblStat61.Appearance.Options.UseBackColor = true;
+            this.lblStat61.Appearance.Options.UseFont = true;
+            this.lblStat61.Appearance.Options.UseTextOptions = true;
+            this.lblStat61.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.lblStat61.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblStat61.Location = new System.Drawing.Point(3, 122);
+            this.lblStat61.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.lblStat61.Name = "lblStat61";
+            this.lblStat61.Size = new System.Drawing.Size(95, 22);
+            this.lblStat61.TabIndex = 47;
+            this.lblStat61.Text = "Reflectance";
             // 
             // lblStat51
             // 

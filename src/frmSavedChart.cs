@@ -65,6 +65,12 @@ namespace PyroConnect
         private DevExpress.Utils.FlyoutPanel flyoutPanel1;
         private DevExpress.Utils.FlyoutPanelControl flyoutPanelAnalysis;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanelAnalyze;
+        private DevExpress.XtraEditors.LabelControl lblStat67;
+        private DevExpress.XtraEditors.LabelControl lblStat66;
+        private DevExpress.XtraEditors.LabelControl lblStat65;
+        private DevExpress.XtraEditors.LabelControl lblStat64;
+        private DevExpress.XtraEditors.LabelControl lblStat63;
+        private DevExpress.XtraEditors.LabelControl lblStat62;
         private DevExpress.XtraEditors.LabelControl lblStat57;
         private DevExpress.XtraEditors.LabelControl lblStat56;
         private DevExpress.XtraEditors.LabelControl lblStat55;
@@ -89,6 +95,7 @@ namespace PyroConnect
         private DevExpress.XtraEditors.LabelControl lblStat24;
         private DevExpress.XtraEditors.LabelControl lblStat23;
         private DevExpress.XtraEditors.LabelControl lblStat22;
+        private DevExpress.XtraEditors.LabelControl lblStat61;
         private DevExpress.XtraEditors.LabelControl lblStat51;
         private DevExpress.XtraEditors.LabelControl lblStat41;
         private DevExpress.XtraEditors.LabelControl lblStat31;

@@ -72,6 +72,25 @@ namespace PyroConnect.Tests
         }
 
         [Fact]
+        public void StatisticsOfAFiveSeriesLogFillTheFifthRow()
+        {
+            using (var main = Start())
+            {
+                var c = Open(main, Write("or4000t.txt", "OR4000T 7, 10.0Hz", "DEG C, Temp. 1, Temp. 2, Temp. 3, Temp. 4, Ambient",
+                    "10:00:00.000 AM, 801.0, 802.0, 803.0, 804.0, 34.8", "10:00:00.100 AM, 811.0, 812.0, 813.0, 814.0, 30.0",
+                    "10:00:00.200 AM, 821.0, 822.0, 823.0, 824.0, 39.5"));
+                Press(c, 1);
+                Assert.Equal(new[] { "C4 Temperature", "814.0" }, new[] { Label(c, "lblStat51"), Label(c, "lblStat52") });
+                Assert.Equal(new[] { "Ambient", "34.8", "30.0", "39.5" }, Enumerable.Range(1, 4).Select(i => Label(c, "lblStat6" + i)));
+
+                var flyout = UI.Field<FlyoutPanel>(c, "flyoutPanel1");
+                flyout.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single().PerformClick();
+                Assert.Contains("Ambient, 34.8, 30.0, 39.5", Clipboard.GetText());
+                flyout.HideBeakForm();
+            }
+        }
+
+        [Fact]
         public void AxisDoubleClicksScaleEachAxisAndTheSliderSetsTheXRange()
         {
             using (var main = Start())
@@ -95,6 +114,10 @@ namespace PyroConnect.Tests
                 DoubleClick(c, size.Width / 2, size.Height - 5);
                 Assert.True(range.Visible);
                 Assert.Null(UI.Open<frmAxisScale>());
+                int w = range.ClientSize.Width;
+                foreach (string m in new[] { "OnMouseDown", "OnMouseMove", "OnMouseUp" })
+                    UI.Invoke(range, m, new MouseEventArgs(MouseButtons.Left, 1, m == "OnMouseDown" ? w - 1 : w / 2, 5, 0));
+                Assert.InRange(Axis(oc.AxisX)[1], 24, 25.5);
                 range.SelectedRange = new RangeControlRange { Minimum = 20d, Maximum = 40d };
                 Assert.Equal(Enumerable.Range(920, 21).Select(v => (double)v), Values(c, 0));
                 DoubleClick(c, size.Width / 2, size.Height / 2);
@@ -139,6 +162,19 @@ namespace PyroConnect.Tests
                 UI.Field<CheckButton>(s, "checkDTShowCurrent").PerformClick();
                 Assert.False(Grid(c).Columns[8].Visible || Grid(c).Columns[9].Visible);
                 Assert.True(Grid(c).Columns[2].Visible);
+            }
+        }
+
+        [Fact]
+        public void Or4000eEmissivityOnTheSecondAxisShowsBothChannels()
+        {
+            using (var main = Start())
+            {
+                var c = Open(main, Write("or4000e-emiss.txt", "OR4000E 55555, 20.0Hz, ECOMP ON", "DEG C, Temp. 1, Emissivity 1, Temp. 3, Emissivity 3, Ambient",
+                    "09:00:00.000 AM, 850.2, 0.872, 861.0, 0.869, 35.1", "09:00:00.050 AM, 850.4, 0.871, 861.3, 0.870, 35.1"));
+                Press(c, 0);
+                UI.Field<ComboBoxEdit>(UI.Open<frmSavedChartSettings>(), "comboSecondaryY").SelectedIndex = 2;
+                Assert.True(Chart(c).Series[1].Visible && Chart(c).Series[3].Visible);
             }
         }
 

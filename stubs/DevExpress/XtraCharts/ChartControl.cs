@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraCharts
 {
@@ -96,7 +97,7 @@ namespace DevExpress.XtraCharts
 
     public delegate void CustomDrawCrosshairEventHandler(object sender, CustomDrawCrosshairEventArgs e);
 
-    public class ChartControl : Control, ISupportInitialize
+    public class ChartControl : Control, ISupportInitialize, IRangeControlClient
     {
         // Fixed layout of the plot: the axis hit regions are the margins around it.
         private const int LeftMargin = 60;
@@ -153,6 +154,17 @@ namespace DevExpress.XtraCharts
                 }
                 Invalidate();
             }
+        }
+
+        // A range control with this chart as its client spans the X axis's whole range.
+        double IRangeControlClient.RangeMinimum
+        {
+            get { return Diagram.PrimaryAxisX.WholeRange.MinValueInternal; }
+        }
+
+        double IRangeControlClient.RangeMaximum
+        {
+            get { return Diagram.PrimaryAxisX.WholeRange.MaxValueInternal; }
         }
 
         public void RefreshData()

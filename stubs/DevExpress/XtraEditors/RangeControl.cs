@@ -62,7 +62,7 @@ namespace DevExpress.XtraEditors
         public RangeControlSelectionType SelectionType { get; set; }
         public DefaultBoolean UseDirectXPaint { get; set; }
 
-        /// <summary>The control whose range is spanned; without IRangeControlClient the first selected range is the whole range.</summary>
+        /// <summary>The control whose range is spanned; without IRangeControlClient the first selected range is the whole range. The selection is shown and dragged within it.</summary>
         public object Client { get; set; }
 
         public RangeControlRange SelectedRange
@@ -98,6 +98,14 @@ namespace DevExpress.XtraEditors
                 max = min + 1;
         }
 
+        // A selected value held inside the whole range.
+        private double InRange(object v)
+        {
+            double min, max;
+            GetWholeRange(out min, out max);
+            return Math.Max(min, Math.Min(max, ToDouble(v)));
+        }
+
         private int ToX(double v)
         {
             double min, max;
@@ -108,8 +116,8 @@ namespace DevExpress.XtraEditors
         protected override void OnPaint(PaintEventArgs e)
         {
             e.Graphics.Clear(SystemColors.Window);
-            int x1 = ToX(ToDouble(selectedRange.Minimum));
-            int x2 = ToX(ToDouble(selectedRange.Maximum));
+            int x1 = ToX(InRange(selectedRange.Minimum));
+            int x2 = ToX(InRange(selectedRange.Maximum));
             Rectangle sel = new Rectangle(x1, 0, Math.Max(1, x2 - x1), ClientSize.Height - 1);
             using (Brush b = new SolidBrush(Color.FromArgb(80, SystemColors.Highlight)))
                 e.Graphics.FillRectangle(b, sel);
@@ -121,8 +129,8 @@ namespace DevExpress.XtraEditors
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
-            dragMin = ToDouble(selectedRange.Minimum);
-            dragMax = ToDouble(selectedRange.Maximum);
+            dragMin = InRange(selectedRange.Minimum);
+            dragMax = InRange(selectedRange.Maximum);
             int x1 = ToX(dragMin);
             int x2 = ToX(dragMax);
             dragX = e.X;
