@@ -333,6 +333,8 @@ namespace PyroConnect
                     if (LiveChartState.formOpen)
                         return;
                 }
+                // Unset, so the reopened chart takes the connected instrument's limits.
+                LiveChartState.yMin = LiveChartState.yMax = -999;
                 openLiveChart();
             }
         }

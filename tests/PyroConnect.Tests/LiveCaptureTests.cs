@@ -422,6 +422,25 @@ namespace PyroConnect.Tests
         }
 
         [Fact]
+        public void ReadingsAreTheDevicesWhenLiveCaptureWasOpenedBeforeTheConnect()
+        {
+            SetUp();
+            using (var dev = new Device("ONYX"))
+            using (var main = new frmMain())
+            {
+                main.Show();
+                UI.Click(main, "barLiveCapture");
+                var chart = Connect(main, dev.Port);
+                Start(chart);
+                Assert.True(UI.WaitFor(() => Logged(chart) >= 10));
+                Press(chart, "Stop");
+                for (int i = 0; i < 10; i++)
+                    Assert.InRange(D(Grid(chart).Rows[i].Cells[2].Value), 470, 530);
+                main.Close();
+            }
+        }
+
+        [Fact]
         public void StartIsRefusedWhileDisconnectedOnABadLogPathAndOnADeclinedOverwrite()
         {
             string dir = SetUp();

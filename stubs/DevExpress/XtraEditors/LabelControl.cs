@@ -48,6 +48,30 @@ namespace DevExpress.XtraEditors
             set { toolTip = value; ToolTipHelper.Set(this, value); }
         }
 
+        /// <summary>Vertical grows the label to the height its text needs at its width.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (autoSizeMode == LabelAutoSizeMode.Vertical && Dock == DockStyle.None)
+                height = Math.Max(height, TextRenderer.MeasureText(Text, Font, new Size(width, 0), TextFormatFlags.WordBreak).Height);
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (autoSizeMode == LabelAutoSizeMode.Vertical)
+                SetBoundsCore(Left, Top, Width, Height, BoundsSpecified.None);
+        }
+
+        /// <summary>A label shorter than a line of text shows its line clipped (Mono's Label draws no line taller than its box).</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (ClientSize.Height >= TextRenderer.MeasureText("0", Font).Height)
+                base.OnPaint(e);
+            else // TextAlign is 1 << (row * 4 + column), and TextFormatFlags counts column + row * 4.
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, (TextFormatFlags)(int)Math.Log((int)TextAlign, 2));
+        }
+
         protected override void OnDockChanged(EventArgs e)
         {
             base.OnDockChanged(e);

@@ -71,6 +71,12 @@ namespace DevExpress.XtraEditors
 
         protected override Size DefaultSize => new Size(100, 20);
 
+        /// <summary>With Properties.AutoHeight a docked editor keeps its own height.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, width, Dock != DockStyle.None && properties.AutoHeight ? Height : height, specified);
+        }
+
         internal virtual RepositoryItemTextEdit CreateProperties() => new RepositoryItemTextEdit();
 
         internal virtual void ApplyProperties()
