@@ -63,7 +63,7 @@ namespace PyroConnect.Tests
                     for (int pass = 0; pass < 2; pass++)
                     {
                         var f = OpenConnect(main, false);
-                        Pick(f, "comComboBox", dev.Port);
+                        UI.Pick(f, "comComboBox", dev.Port);
                         Click(f, "btnConnect");
                         Assert.Empty(boxes);
                         Assert.True(f.IsDisposed);
@@ -147,14 +147,14 @@ namespace PyroConnect.Tests
                 using (var dev = new Device("BB"))
                 {
                     var combo = UI.Field<ImageComboBoxEdit>(f, "comComboBlackBody");
-                    Assert.DoesNotContain(Items(combo), d => d.StartsWith(dev.BBPort + " "));
+                    Assert.DoesNotContain(UI.Items(combo), d => d.StartsWith(dev.BBPort + " "));
                     Click(f, "btnReloadComList");
-                    Assert.Contains(Items(combo), d => d.StartsWith(dev.BBPort + " "));
+                    Assert.Contains(UI.Items(combo), d => d.StartsWith(dev.BBPort + " "));
                     Assert.Equal(0, UI.Field<ImageComboBoxEdit>(f, "comComboBox").SelectedIndex);
 
                     UI.Field<CheckEdit>(f, "chkConnectBB").Checked = true;
-                    Pick(f, "comComboBlackBody", dev.BBPort);
-                    Pick(f, "comComboBox", dev.BBPort);
+                    UI.Pick(f, "comComboBlackBody", dev.BBPort);
+                    UI.Pick(f, "comComboBox", dev.BBPort);
                     Click(f, "btnConnect");
                     Assert.Equal("Duplicate COM port: Please choose a unique COM port for the reference source connection!", boxes.Single());
                     Assert.False(frmMain.MainCOM.pOpenBB);
@@ -192,14 +192,14 @@ namespace PyroConnect.Tests
                 {
                     // The 400R answers ?MODEL at 7-E-1 but is no pyrometer; at 8-N-1 nothing answers.
                     f = OpenConnect(main, false);
-                    Pick(f, "comComboBox", dev.BBPort);
+                    UI.Pick(f, "comComboBox", dev.BBPort);
                     Click(f, "btnConnect");
                     Assert.Equal("No Instrument: No pyrometer detected.", boxes.Single());
                     Assert.Equal(" Failed to connect to " + dev.BBPort + ".  Check baud rate.", UI.Field<Control>(f, "lblCStatus").Text);
                     Assert.Equal("No Connection", Status(main));
                     Assert.False(frmMain.ComFormState.ActiveConnection);
                     Assert.True(UI.WaitFor(() => !frmMain.MainCOM.pOpen));
-                    Pick(f, "comComboBox", dev.Port);
+                    UI.Pick(f, "comComboBox", dev.Port);
                 }
                 // The pyrometer's port has gone: the open error is the only report.
                 boxes.Clear();
@@ -229,18 +229,6 @@ namespace PyroConnect.Tests
             Properties.Settings.Default.connectScanRadio = scanMode;
             UI.Click(main, "barConnect");
             return UI.Open<frmConnect>();
-        }
-
-        static IEnumerable<string> Items(ImageComboBoxEdit c)
-        {
-            return Enumerable.Range(0, c.Properties.Items.Count).Select(i => c.Properties.Items.GetItem(i).Description);
-        }
-
-        static void Pick(frmConnect f, string combo, string port)
-        {
-            var c = UI.Field<ImageComboBoxEdit>(f, combo);
-            c.SelectedIndex = Items(c).ToList().FindIndex(d => d.StartsWith(port + " "));
-            Assert.StartsWith(port + " ", c.Text);
         }
 
         static void Click(frmConnect f, string button)

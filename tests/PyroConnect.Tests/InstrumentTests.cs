@@ -22,19 +22,9 @@ namespace PyroConnect.Tests
         // Settings from the ribbon.
         static frmInstrument Open(frmMain main, Device dev)
         {
-            Settings.Default.connectScanRadio = false;
             Settings.Default.SelectedTabInstrumentSettings = 8;
             Settings.Default.EnableLog = false;
-            UI.Click(main, "barConnect");
-            var con = UI.Open<frmConnect>();
-            UI.Field<CheckEdit>(con, "chkConnectBB").Checked = false;
-            UI.Field<CheckEdit>(con, "chkConnectPyro").Checked = true;
-            var combo = UI.Field<ImageComboBoxEdit>(con, "comComboBox");
-            for (int i = 0; i < combo.Properties.Items.Count; i++)
-                if (combo.Properties.Items[i].ToString().StartsWith(dev.Port + " "))
-                    combo.SelectedIndex = i;
-            UI.Invoke(con, "btnConnect_Click", con, EventArgs.Empty);
-            Assert.True(frmMain.ComFormState.ActiveConnection);
+            UI.Connect(main, dev);
             UI.Click(main, "barInstrument");
             return UI.Open<frmInstrument>();
         }

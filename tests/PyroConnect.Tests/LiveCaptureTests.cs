@@ -48,19 +48,9 @@ namespace PyroConnect.Tests
 
         // Connects through frmConnect's manual choice; the connect reopens the live chart
         // (triggerAutoOpenChildForm), which is returned.
-        static frmChart Connect(frmMain main, string port)
+        static frmChart Connect(frmMain main, Device dev)
         {
-            Settings.Default.connectScanRadio = false;
-            UI.Click(main, "barConnect");
-            var con = UI.Open<frmConnect>();
-            UI.Field<CheckEdit>(con, "chkConnectBB").Checked = false;
-            UI.Field<CheckEdit>(con, "chkConnectPyro").Checked = true;
-            var combo = UI.Field<ImageComboBoxEdit>(con, "comComboBox");
-            for (int i = 0; i < combo.Properties.Items.Count; i++)
-                if (combo.Properties.Items[i].ToString().StartsWith(port + " "))
-                    combo.SelectedIndex = i;
-            UI.Invoke(con, "btnConnect_Click", con, EventArgs.Empty);
-            Assert.True(frmMain.ComFormState.ActiveConnection);
+            UI.Connect(main, dev);
             return UI.Open<frmChart>();
         }
 
@@ -106,7 +96,7 @@ namespace PyroConnect.Tests
             using (var main = new frmMain())
             {
                 main.Show();
-                var chart = Connect(main, dev.Port);
+                var chart = Connect(main, dev);
                 Assert.True(frmMain.PyroDetails.binaryData);
                 Start(chart);
                 Assert.Equal("Live Capture (Running)", chart.Text);
@@ -177,7 +167,7 @@ namespace PyroConnect.Tests
             using (var main = new frmMain())
             {
                 main.Show();
-                var chart = Connect(main, dev.Port);
+                var chart = Connect(main, dev);
                 Assert.False(frmMain.PyroDetails.binaryData);
                 string first = LogPath(chart);
                 Start(chart);
@@ -224,7 +214,7 @@ namespace PyroConnect.Tests
             using (var main = new frmMain())
             {
                 main.Show();
-                var chart = Connect(main, dev.Port);
+                var chart = Connect(main, dev);
                 Start(chart);
                 Assert.True(UI.WaitFor(() => Logged(chart) >= 10));
                 Press(chart, "Stop");
@@ -319,7 +309,7 @@ namespace PyroConnect.Tests
             using (var main = new frmMain())
             {
                 main.Show();
-                var chart = Connect(main, dev.Port);
+                var chart = Connect(main, dev);
                 var cc = Chart(chart);
                 Press(chart, "Settings");
                 Press(chart, "Settings");
@@ -398,7 +388,7 @@ namespace PyroConnect.Tests
             using (var main = new frmMain())
             {
                 main.Show();
-                var chart = Connect(main, dev.Port);
+                var chart = Connect(main, dev);
                 Start(chart);
                 Assert.True(UI.WaitFor(() => Logged(chart) >= 20));
                 Press(chart, "Stop");
@@ -430,7 +420,7 @@ namespace PyroConnect.Tests
             {
                 main.Show();
                 UI.Click(main, "barLiveCapture");
-                var chart = Connect(main, dev.Port);
+                var chart = Connect(main, dev);
                 Start(chart);
                 Assert.True(UI.WaitFor(() => Logged(chart) >= 10));
                 Press(chart, "Stop");
@@ -456,7 +446,7 @@ namespace PyroConnect.Tests
 
                 // The log folder has gone since it was chosen.
                 Settings.Default.FileSavePath = dir + "/gone";
-                var chart = Connect(main, dev.Port);
+                var chart = Connect(main, dev);
                 Assert.NotSame(first, chart);
                 Assert.Single(Application.OpenForms.OfType<frmChart>());
                 Start(chart);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -7,6 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using Xunit;
 
 namespace PyroConnect.Tests
 {
@@ -57,6 +59,35 @@ namespace PyroConnect.Tests
         public static T Open<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().FirstOrDefault();
+        }
+
+        // Connects the pyrometer and/or the reference source through frmConnect's manual choice,
+        // as a user does.
+        public static void Connect(frmMain main, Device dev, bool pyro = true, bool bb = false)
+        {
+            Properties.Settings.Default.connectScanRadio = false;
+            Click(main, "barConnect");
+            var form = Open<frmConnect>();
+            Field<CheckEdit>(form, "chkConnectPyro").Checked = pyro;
+            Field<CheckEdit>(form, "chkConnectBB").Checked = bb;
+            if (pyro)
+                Pick(form, "comComboBox", dev.Port);
+            if (bb)
+                Pick(form, "comComboBlackBody", dev.BBPort);
+            Field<SimpleButton>(form, "btnConnect").PerformClick();
+            Assert.True((!pyro || frmMain.ComFormState.ActiveConnection) && (!bb || frmMain.ComFormState.optionalBB));
+        }
+
+        public static IEnumerable<string> Items(ImageComboBoxEdit c)
+        {
+            return Enumerable.Range(0, c.Properties.Items.Count).Select(i => c.Properties.Items.GetItem(i).Description);
+        }
+
+        public static void Pick(frmConnect f, string combo, string port)
+        {
+            var c = Field<ImageComboBoxEdit>(f, combo);
+            c.SelectedIndex = Items(c).ToList().FindIndex(d => d.StartsWith(port + " "));
+            Assert.StartsWith(port + " ", c.Text);
         }
 
         // Closes every window and forgets what the last test left in frmMain's static state.

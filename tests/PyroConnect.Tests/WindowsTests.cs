@@ -206,13 +206,12 @@ namespace PyroConnect.Tests
             using (var dev = model == null ? null : new Device(words[0], words.Skip(1).ToArray()))
             {
                 XtraMessageBox.Responder = (t, c, b) => throw new InvalidOperationException(c + ": " + t);
-                Properties.Settings.Default.connectScanRadio = false;
                 var main = new frmMain();
                 try
                 {
                     main.Show();
                     if (model != null)
-                        Connect(main, dev, pyro, bb);
+                        UI.Connect(main, dev, pyro, bb);
                     test(main);
                 }
                 finally
@@ -222,26 +221,6 @@ namespace PyroConnect.Tests
                     main.Dispose();
                 }
             }
-        }
-
-        private static void Connect(frmMain main, Device dev, bool pyro, bool bb)
-        {
-            UI.Click(main, "barConnect");
-            var form = UI.Open<frmConnect>();
-            UI.Field<CheckEdit>(form, "chkConnectPyro").Checked = pyro;
-            UI.Field<CheckEdit>(form, "chkConnectBB").Checked = bb;
-            Pick(UI.Field<ImageComboBoxEdit>(form, "comComboBox"), dev.Port);
-            if (bb)
-                Pick(UI.Field<ImageComboBoxEdit>(form, "comComboBlackBody"), dev.BBPort);
-            UI.Field<SimpleButton>(form, "btnConnect").PerformClick();
-            Assert.True(UI.WaitFor(() => (!pyro || frmMain.ComFormState.ActiveConnection) && (!bb || frmMain.ComFormState.optionalBB)));
-        }
-
-        private static void Pick(ImageComboBoxEdit combo, string port)
-        {
-            for (int i = 0; i < combo.Properties.Items.Count; i++)
-                if (combo.Properties.Items.GetItem(i).Description.StartsWith(port + " "))
-                    combo.SelectedIndex = i;
         }
 
         // True once the shown text has matched the newest reading with two different values.
