@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -216,7 +217,7 @@ namespace PyroConnect
                 if (resultYesNo == DialogResult.Yes)
                 {
                     // If result does not parse, TryParse sets newValue to 0, not -999.
-                    double.TryParse(result, out newValue);
+                    double.TryParse(result, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out newValue);
                     frmMain.MainCOM.transmit("BURN SETTINGS\r");
 
                     mainForm.SetWaitFormTitle("Storing scaler value ... ");
