@@ -1185,7 +1185,7 @@ namespace PyroConnect
             do
             {
 
-                br = portOjbectBB.Read(rxBufferBB, 0, bytesToRead);
+                br = portOjbectBB.Read(rxBufferBB, 0, Math.Min(bytesToRead, rxBufferBB.Length));
                 // Chunks accumulate here until a terminator arrives.
                 rxASCIIStringBB += Encoding.ASCII.GetString(rxBufferBB, 0, br);
                 int term = rxASCIIStringBB.IndexOf((char)_terminator);
