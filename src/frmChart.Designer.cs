@@ -621,7 +621,7 @@ namespace PyroConnect
             // 
             // Current3
             // 
-            dataGridViewCellStyle8.Format = "\"0.000E+00\"";
+            dataGridViewCellStyle8.Format = "0.000E+00";
             dataGridViewCellStyle8.NullValue = null;
             this.Current3.DefaultCellStyle = dataGridViewCellStyle8;
             this.Current3.HeaderText = "Current 3";
@@ -631,7 +631,7 @@ namespace PyroConnect
             // 
             // Current4
             // 
-            dataGridViewCellStyle9.Format = "\"0.000E+00\"";
+            dataGridViewCellStyle9.Format = "0.000E+00";
             dataGridViewCellStyle9.NullValue = null;
             this.Current4.DefaultCellStyle = dataGridViewCellStyle9;
             this.Current4.HeaderText = "Current 4";
