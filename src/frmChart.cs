@@ -1669,7 +1669,7 @@ namespace PyroConnect
                 {
                     if (frmMain.PyroDetails.modelCode == modelCodeList.modelONYX)
                     {
-                        char iflagH = ((nextReading.status & 0x0800) == 0) ? 'H' : 'n';
+                        char iflagH = ((nextReading.status & 0x0800) == 0) ? 'n' : 'H';
                         loggedString += columnSeparator + iflagH.ToString();
                     }
                     else        // MXE
@@ -1685,7 +1685,7 @@ namespace PyroConnect
                 {
                     for (int i = 0; i < 4; i++)
                     {
-                        if (frmMain.PyroDetails.chON[i] || (frmMain.PyroDetails.Modules[i] == MCEModuleTypes.moduleLED && frmMain.PyroDetails.ERate))
+                        if (frmMain.PyroDetails.chON[i] || frmMain.PyroDetails.Modules[i] == MCEModuleTypes.moduleLED)
                             loggedString +=  columnSeparator + iArray[i].ToString("0.000E+00");
                     }
                 }
@@ -1861,7 +1861,11 @@ namespace PyroConnect
                     outStream.Close();
                     String suggest = frmLiveChartSettings.SuggestFileName(baseFileName, Path.GetDirectoryName(LogFilePath));
                     LogFilePath = Path.GetDirectoryName(LogFilePath) + "\\" + suggest;    // still using same paths as prior to cycle
-                    initializeLogFile();
+                    if (!initializeLogFile())
+                    {
+                        stopCapture();
+                        return;
+                    }
                 }
                 // true moves the view back to reading 0, matching the X origin reset through
                 // beginningOfCapture.
