@@ -81,6 +81,11 @@ namespace PyroConnect
                     alarmLowMax = frmMain.PyroDetails.alarmMin[pyroChannel] + 273;
                     alarmHiMin = frmMain.PyroDetails.alarmMax[pyroChannel] + 273;
                 }
+                else
+                {
+                    alarmLowMax = frmMain.PyroDetails.alarmMin[pyroChannel];
+                    alarmHiMin = frmMain.PyroDetails.alarmMax[pyroChannel];
+                }
             }
 
             if (frmMain.PyroDetails.unitsMode == outputUnits.unitsDEGF)
