@@ -888,18 +888,16 @@ namespace PyroConnect {
         }
 
         /// <summary>
-        /// Accepts 0 to 1 inclusive, parsed with a dot as the decimal point. Out-of-range input is
-        /// replaced by "1.00" rather than rejected, and the event is never cancelled, so focus
-        /// always leaves the field.
+        /// Accepts 0 to 1 inclusive, with the local decimal separator read as a dot. Unparsable or
+        /// out-of-range input is replaced by "1.00" rather than rejected, and the event is never
+        /// cancelled, so focus always leaves the field.
         /// </summary>
         private void txtEmiss1_Validating(object sender, System.ComponentModel.CancelEventArgs e) {
             TextEdit    aTEdit  = (sender as TextEdit);
             string      data    = aTEdit.Text;
             double      temp;
 
-            Double.TryParse(data, NumberStyles.Any, CultureInfo.InvariantCulture, out temp);
-
-            if (temp < 0.0 || temp > 1.0) {
+            if (!Double.TryParse(data.Replace(localSeparator,"."), NumberStyles.Any, CultureInfo.InvariantCulture, out temp) || temp < 0.0 || temp > 1.0) {
                 aTEdit.Text = "1.00";
             }
         }
