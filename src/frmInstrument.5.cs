@@ -340,7 +340,7 @@ namespace PyroConnect
         private void btnEMATCH_Click(object sender, EventArgs e) {            
             btnEMATCH.Enabled = false; btnMeasureBHC.Enabled = false;           
 
-            Double newCal = EMATCHMethods.PerformEmissivityCalSequence((byte)(eCalIndex+2), ref cancelBHC, txtEMATCH.Text, lblExistingEScale.Text);
+            Double newCal = EMATCHMethods.PerformEmissivityCalSequence((byte)(eCalIndex+2), ref cancelBHC, txtEMATCH.Text.Replace(localSeparator, "."), lblExistingEScale.Text);
 
             if (newCal > -100) {
                 lblExistingEScale.Text = newCal.ToString("0.0000e+00");
@@ -354,9 +354,10 @@ namespace PyroConnect
             TextEdit input = (TextEdit)sender;
             double entry;
 
-            // Parses with the invariant culture only, with no separator swap. Accepted range is
-            // 0.0001 to 0.9999. Anything outside it is reset to "0.9999".
-            if (double.TryParse(input.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out entry)) {
+            // Swaps the local decimal separator for "." before the invariant-culture parse. Accepted
+            // range is 0.0001 to 0.9999. Anything outside it is reset to "0.9999".
+            string localString = input.Text.Replace(localSeparator, ".");
+            if (double.TryParse(localString, NumberStyles.Any, CultureInfo.InvariantCulture, out entry)) {
                 if ((entry > 0.9999) || (entry < 0.0001)) {
                     input.Text = "0.9999";
                 }
