@@ -580,9 +580,10 @@ namespace PyroConnect
 
         private void txtReadingCount_Validated(object sender, EventArgs e)
         {
-            // The numeric "d" mask limits the text to digits. The value is then clamped by
-            // validateReadingCount.
-            long value = Convert.ToUInt32(((TextEdit) sender).Text);
+            // The numeric "d" mask limits the text to digits; an empty box reads as 0. The value is
+            // then clamped by validateReadingCount.
+            long value;
+            long.TryParse(((TextEdit) sender).Text, out value);
             this.validateReadingCount(value);
         }
 
