@@ -46,6 +46,7 @@ namespace PyroConnect
             {
                 data.Add(sr.ReadLine());
             }
+            sr.Close();
 
             if (data.Count() >= 4)
             {
@@ -252,14 +253,14 @@ namespace PyroConnect
                                     // ONYX and MXE rows carry, in order, temperature, emissivity
                                     // or reflectance, two current values, ambient and alarm. Each
                                     // column the header declares moves f on.
-                                    if (hasEmiss != 0 || hasReflect != 0)
+                                    if ((hasEmiss != 0 || hasReflect != 0) && f < travel.Length)
                                     {
                                         double.TryParse(travel[f].Replace(',', '.'), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out v1);
                                         rows[i].Cells[3].Value = v1;
                                         series5Data[i].Values[0] = v1;
                                         f++;
                                     }
-                                    if (hasCurrent != 0)
+                                    if (hasCurrent != 0 && f + 1 < travel.Length)
                                     {
                                         double.TryParse(travel[f].Replace(',', '.'), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out v1);
                                         rows[i].Cells[8].Value = v1;
@@ -271,7 +272,7 @@ namespace PyroConnect
                                         series4Data[i].Values[0] = v1;
                                         f += 2;
                                     }
-                                    if (hasAmbient)
+                                    if (hasAmbient && f < travel.Length)
                                     {
                                         double.TryParse(travel[f].Replace(',', '.'), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out v1);
                                         // Ambient plots on series 2 here but on series 5 for the
@@ -280,7 +281,7 @@ namespace PyroConnect
                                         series2Data[i].Values[0] = v1;
                                         f++;
                                     }
-                                    if (hasAlarm)
+                                    if (hasAlarm && f < travel.Length)
                                     {
                                         // "h" or "H" marks a high alarm (column 14) and "l" or "L"
                                         // a low alarm (column 13). Any other value sets neither.
