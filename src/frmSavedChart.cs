@@ -326,7 +326,7 @@ namespace PyroConnect
                     // axis title
                     oc.AxisY.Title.Text = "Current";
                     // axis labels:
-                    oc.AxisY.Label.TextPattern = "{ V:0.0E+00}";
+                    oc.AxisY.Label.TextPattern = "{V:0.0E+00}";
                     // The whole range minimum of 1E-16 must stay above zero once Logarithmic is
                     // on.
                     oc.AxisY.Logarithmic = true;
@@ -344,8 +344,8 @@ namespace PyroConnect
             oc.AxisX.VisualRange.MinValue = oc.AxisX.WholeRange.MinValue;
             oc.AxisX.VisualRange.MaxValue = oc.AxisX.WholeRange.MaxValue;
             // Integer division gives about five grid intervals: 1000 points give spacing 200, and
-            // fewer than 5 points give 0.
-            oc.AxisX.NumericScaleOptions.GridSpacing = (dataPoints / 5);
+            // fewer than 5 points give 1.
+            oc.AxisX.NumericScaleOptions.GridSpacing = Math.Max(1, dataPoints / 5);
 
             // Ambient takes priority for the secondary axis. Otherwise emissivity or reflectance
             // decides it, using series 4 on MXE and series 2 elsewhere, and 0 is passed when
