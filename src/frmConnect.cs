@@ -1087,7 +1087,7 @@ namespace PyroConnect
                     
                     words = resp.Split(' ');
                     if (words.Count() > 1)
-                       float.TryParse(words[2], out frmMain.BBDetails.emittance[i]);
+                       float.TryParse(words[2], NumberStyles.Any, CultureInfo.InvariantCulture, out frmMain.BBDetails.emittance[i]);
 
                     // get color for 400R
                     opened = frmMain.MainCOM.transmitBB("?SVC_TEMP " + (i + 1).ToString() + "\r", ref resp, 0);
@@ -1096,7 +1096,7 @@ namespace PyroConnect
                     words = resp.Split(' ');
 
                     if (words.Count() > 1)
-                        float.TryParse(words[2], out frmMain.BBDetails.colorTemp[i]);
+                        float.TryParse(words[2], NumberStyles.Any, CultureInfo.InvariantCulture, out frmMain.BBDetails.colorTemp[i]);
                 }
 
                 // get start_up time for 400R       
@@ -1115,7 +1115,7 @@ namespace PyroConnect
                 
                 words = resp.Split(' ');
                 if (words.Count() > 1)
-                    float.TryParse(words[2], out frmMain.BBDetails.ambient);
+                    float.TryParse(words[2], NumberStyles.Any, CultureInfo.InvariantCulture, out frmMain.BBDetails.ambient);
 
                 // change to 10 RPS
                 opened = frmMain.MainCOM.transmitBB("AUTOSAVE OFF\r");
@@ -1133,8 +1133,8 @@ namespace PyroConnect
                 {
                     float fBBCurrent = 0;
                     float fBBVoltage = 0;
-                    float.TryParse(words[1], out fBBCurrent);
-                    float.TryParse(words[2], out fBBVoltage);
+                    float.TryParse(words[1], NumberStyles.Any, CultureInfo.InvariantCulture, out fBBCurrent);
+                    float.TryParse(words[2], NumberStyles.Any, CultureInfo.InvariantCulture, out fBBVoltage);
                     frmMain.BBDetails.powerDraw = fBBCurrent * fBBVoltage;
                 }
             }

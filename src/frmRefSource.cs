@@ -3,6 +3,7 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -73,7 +74,7 @@ namespace PyroConnect
             string[] toke = result.Split(' ');
             // A reply with fewer than three tokens leaves the previous ambient value in place.
             if (toke.Count() > 2)
-                float.TryParse(toke[2], out frmMain.BBDetails.ambient);           
+                float.TryParse(toke[2], NumberStyles.Any, CultureInfo.InvariantCulture, out frmMain.BBDetails.ambient);           
 
             status = frmMain.MainCOM.transmitBB("?POWERON\r", ref result, 0);
             if (!status) { return false; }
@@ -97,8 +98,8 @@ namespace PyroConnect
             if (toke.Count() > 3)
             {
                 float volts = 0, amps = 0;
-                float.TryParse(toke[1], out volts);
-                float.TryParse(toke[2], out amps);
+                float.TryParse(toke[1], NumberStyles.Any, CultureInfo.InvariantCulture, out volts);
+                float.TryParse(toke[2], NumberStyles.Any, CultureInfo.InvariantCulture, out amps);
                 frmMain.BBDetails.powerDraw = volts * amps;
             }
             // end BB stuff
