@@ -466,7 +466,7 @@ namespace PyroConnect
 
                             oc.SecondaryAxesY[0].NumericScaleOptions.GridAlignment = NumericGridAlignment.Ones;
                             oc.SecondaryAxesY[0].NumericScaleOptions.GridSpacing = 0.01;
-                            oc.SecondaryAxesY[0].Label.TextPattern = "{ V:0.0E+00}";
+                            oc.SecondaryAxesY[0].Label.TextPattern = "{V:0.0E+00}";
                             oc.SecondaryAxesY[0].Logarithmic = true;
                             oc.SecondaryAxesY[0].MinorCount = 4;
                             oc.SecondaryAxesY[0].LogarithmicBase = 10;
