@@ -202,6 +202,15 @@ namespace PyroConnect.Tests
                 Assert.True(UI.WaitFor(() => Status(main, "barCycleCount") == "Cycle: 3 of ∞", 15000));
                 Assert.True(frmMain.CaptureOn);
                 Press(chart, "Stop");
+
+                // A cycle whose new log cannot be made stops the capture.
+                Settings.Default.LogContinuous = false;
+                chart.LogFilePath = dir + "\\cut.txt";
+                Directory.CreateDirectory(dir + "/cut_1.txt");
+                Start(chart);
+                Assert.True(UI.WaitFor(() => !frmMain.CaptureOn, 15000));
+                Assert.StartsWith("Log path not valid.", messages.Last());
+                Assert.Equal(32, File.ReadAllLines(dir + "/cut.txt").Length);
                 main.Close();
             }
         }
@@ -352,6 +361,9 @@ namespace PyroConnect.Tests
                 count.Text = "1";
                 UI.Invoke(set, "txtReadingCount_Validated", count, EventArgs.Empty);
                 Assert.Equal(200L, Settings.Default.LogBufferSize);
+                count.Text = "";
+                UI.Invoke(set, "txtReadingCount_Validated", count, EventArgs.Empty);
+                Assert.Equal("200", count.Text);
 
                 UI.Field<Button>(set, "btnCancel").PerformClick();
                 Application.DoEvents();

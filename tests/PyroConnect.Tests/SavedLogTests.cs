@@ -219,6 +219,11 @@ namespace PyroConnect.Tests
                 Assert.Equal("ONYX 42 (4.0 Hz)", Chart(c).Titles[0].Text);
                 Assert.True(Grid(c).Rows[2].Cells.Cast<DataGridViewCell>().All(cell => cell.Value == null));
                 Assert.Equal(new[] { 500.0, 501, 0, 503 }, Values(c, 0));
+
+                // A last row cut short (a log still being written) keeps what it has.
+                c = Open(main, Write("cut.txt", "ONYX 1, 10.0Hz", "DEG C, Ratio, Temp., Current, Ambient, Alarm",
+                    "10:00:00.000 AM, 500.0, 1.0E-07, 2.0E-07, 30.0, n", "10:00:00.100 AM, 501.0"));
+                Assert.Equal(new[] { 501.0, 0, 0, 0 }, Cells(c, 1, 2, 8, 9, 12));
             }
         }
 
@@ -244,6 +249,19 @@ namespace PyroConnect.Tests
                 c = Open(main, Capture(live, "or4000e-live.txt", (r, i) => { r.emiss1 = 0.872f; r.emiss2 = 0.869f; r.ambient = 35.1f; r.status = 3; return r; }));
                 Assert.Equal(new[] { 850.2, 0.872, 861.0, 0.869, 35.1, 3 }, Cells(c, 0, 2, 3, 5, 6, 12, 18));
                 Assert.Equal(new[] { "C1 Reflectance", "C3 Reflectance" }, new[] { Chart(c).Series[1].Name, Chart(c).Series[3].Name });
+
+                // In current units an LED channel's column is in the header and in every row.
+                frmMain.PyroDetails = new PyroInfo { modelCode = modelCodeList.modelOR4000T, modelText = "OR4000T", serialText = "1", outputRate = 20, unitsMode = outputUnits.unitsCURRENT, chON = new[] { true, false, false, false } };
+                frmMain.PyroDetails.Modules[1] = MCEModuleTypes.moduleLED;
+                c = Open(main, Capture(live, "or4000t-current.txt", (r, i) => { r.ambient = 35.1f; return r; }));
+                Assert.Equal(new[] { 0, 0, 35.1 }, Cells(c, 0, 8, 9, 12));
+
+                // An ONYX limit flag is logged as H while status bit 0x0800 (Cutoff High) is set.
+                s["LogSaveLimitFlag"] = true;
+                frmMain.PyroDetails = new PyroInfo { modelCode = modelCodeList.modelONYX, modelText = "ONYX", serialText = "1", outputRate = 10 };
+                string onyx = Capture(live, "onyx-limit.txt", (r, i) => { r.status = (ushort)(i == 0 ? 0x0800 : 0); return r; });
+                s["LogSaveLimitFlag"] = false;
+                Assert.Equal(new[] { "H", "n", "n" }, File.ReadAllLines(onyx).Skip(2).Select(l => l.Split(',').Last().Trim()));
             }
         }
 
