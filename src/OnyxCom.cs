@@ -21,8 +21,8 @@ namespace PyroConnect
     /// </summary>
     public class OnyxCom
     {
-        SafeSerialPort portOjbect;
-        SafeSerialPort portOjbectBB;
+        SafeSerialPort portObject;
+        SafeSerialPort portObjectBB;
         TimeSpan readInterval;
         bool expectASCII;
         bool bypassRXThread;
@@ -98,32 +98,32 @@ namespace PyroConnect
             ackTimerBB.Elapsed += OnTimedEventBB;
 
             // create port object and set some safe values
-            portOjbect = new SafeSerialPort();
+            portObject = new SafeSerialPort();
             // One byte raises DataReceived, which ASCII mode needs. Binary streaming later
             // replaces this with a packet-group size.
-            portOjbect.ReceivedBytesThreshold = 1;
-            portOjbect.Handshake = Handshake.None;
-            portOjbect.DtrEnable = true;
-            portOjbect.RtsEnable = true;
-            portOjbect.WriteTimeout = 1000;
-            portOjbect.DataReceived += portObject_DataReceived;
+            portObject.ReceivedBytesThreshold = 1;
+            portObject.Handshake = Handshake.None;
+            portObject.DtrEnable = true;
+            portObject.RtsEnable = true;
+            portObject.WriteTimeout = 1000;
+            portObject.DataReceived += portObject_DataReceived;
 
             // put this here as it gets set before portobject I think
             rxBufferBB = new byte[1024];
 
-            portOjbectBB = new SafeSerialPort();
-            portOjbectBB.ReceivedBytesThreshold = 1;
-            portOjbectBB.Handshake = Handshake.None;
-            portOjbectBB.DtrEnable = true;
-            portOjbectBB.RtsEnable = true;
-            portOjbectBB.WriteTimeout = 1000;
+            portObjectBB = new SafeSerialPort();
+            portObjectBB.ReceivedBytesThreshold = 1;
+            portObjectBB.Handshake = Handshake.None;
+            portObjectBB.DtrEnable = true;
+            portObjectBB.RtsEnable = true;
+            portObjectBB.WriteTimeout = 1000;
             // The BB port is fixed at 115200 baud, 7 data bits and even parity.
-            portOjbectBB.BaudRate = 115200;
-            portOjbectBB.DataBits = 7;
-            portOjbectBB.Parity = Parity.Even;
+            portObjectBB.BaudRate = 115200;
+            portObjectBB.DataBits = 7;
+            portObjectBB.Parity = Parity.Even;
             // Kept equal to rxBufferBB so that a single Read of BytesToRead fits the array.
-            portOjbectBB.ReadBufferSize = rxBufferBB.Length;
-            portOjbectBB.DataReceived += portObject_DataReceivedBB;
+            portObjectBB.ReadBufferSize = rxBufferBB.Length;
+            portObjectBB.DataReceived += portObject_DataReceivedBB;
 
 
             QCount = 20000;
@@ -131,9 +131,9 @@ namespace PyroConnect
 
             // 20000 / 5 * 500 = 2,000,000 bytes. rxBuffer is sized from this so that a Read of
             // everything buffered fits the array.
-            portOjbect.ReadBufferSize = QCount / 5 * 500;
+            portObject.ReadBufferSize = QCount / 5 * 500;
             ReadingQ = new PyroReading[QCount];
-            rxBuffer = new byte[portOjbect.ReadBufferSize];                            // support a large rx buffer
+            rxBuffer = new byte[portObject.ReadBufferSize];                            // support a large rx buffer
 
 
             MCEheader = new PyroBinaryHeader();
@@ -144,12 +144,12 @@ namespace PyroConnect
 
         public bool pOpen
         {
-            get { return portOjbect.IsOpen; }
+            get { return portObject.IsOpen; }
 
         }
         public bool pOpenBB
         {
-            get { return portOjbectBB.IsOpen; }
+            get { return portObjectBB.IsOpen; }
 
         }
 
@@ -161,25 +161,25 @@ namespace PyroConnect
 
         {
             // SerialPort refuses a new PortName while open, so the port is closed first.
-            if (portOjbect.IsOpen)
+            if (portObject.IsOpen)
             {
-                portOjbect.Close();
+                portObject.Close();
                 System.Windows.Forms.Application.DoEvents();
 
             }
-            portOjbect.PortName = name;
+            portObject.PortName = name;
         }
 
         public void assignNameBB(string name)
 
         {
-            if (portOjbectBB.IsOpen)
+            if (portObjectBB.IsOpen)
             {
-                portOjbectBB.Close();
+                portObjectBB.Close();
                 System.Windows.Forms.Application.DoEvents();
 
             }
-            portOjbectBB.PortName = name;
+            portObjectBB.PortName = name;
         }
 
 
@@ -189,7 +189,7 @@ namespace PyroConnect
         /// <param name="rate"></param>
         public void setBaud(int rate)
         {
-            portOjbect.BaudRate = rate;
+            portObject.BaudRate = rate;
 
 
         }
@@ -210,7 +210,7 @@ namespace PyroConnect
         {
             try
             {
-                portOjbect.BaudRate = rate;
+                portObject.BaudRate = rate;
             }
             catch
             {
@@ -218,9 +218,9 @@ namespace PyroConnect
             }
             // Parity and data bits change only once the baud rate is accepted. Even parity pairs
             // with 7 data bits, none with 8.
-            portOjbect.Parity = evenParity ? Parity.Even : Parity.None;
+            portObject.Parity = evenParity ? Parity.Even : Parity.None;
 
-            portOjbect.DataBits = evenParity ? 7 : 8;
+            portObject.DataBits = evenParity ? 7 : 8;
 
             return true;
 
@@ -228,8 +228,8 @@ namespace PyroConnect
 
         public void setBaud(bool evenParity)
         {
-            portOjbect.Parity = evenParity ? Parity.Even : Parity.None;
-            portOjbect.DataBits = evenParity ? 7 : 8;
+            portObject.Parity = evenParity ? Parity.Even : Parity.None;
+            portObject.DataBits = evenParity ? 7 : 8;
 
         }
 
@@ -239,7 +239,7 @@ namespace PyroConnect
         /// <param name="txString"></param>
         public bool transmit(string txString)
         {
-            if (!portOjbect.IsOpen)
+            if (!portObject.IsOpen)
             {
                 return false;
             }
@@ -251,17 +251,17 @@ namespace PyroConnect
                 linesToWaitFor = 0;
                 try
                 {
-                    portOjbect.Write(txString);
+                    portObject.Write(txString);
                 }
                 catch (TimeoutException)
                 {
-                    portOjbect.Close();
+                    portObject.Close();
                     DialogResult result = DevExpress.XtraEditors.XtraMessageBox.Show("Timeout writing to port", "COM Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
                 catch (System.IO.IOException)
                 {
-                    portOjbect.Close();
+                    portObject.Close();
                     throw (new Exception("System can not write to port"));
                 }
                 ackTimer.Enabled = true;
@@ -285,7 +285,7 @@ namespace PyroConnect
         /// <param name="txString"></param>
         public bool transmitBB(string txString)
         {
-            if (!portOjbectBB.IsOpen)
+            if (!portObjectBB.IsOpen)
             {
                 return false;
             }
@@ -294,17 +294,17 @@ namespace PyroConnect
                 ackReceivedBB = false;
                 try
                 {
-                    portOjbectBB.Write(txString);
+                    portObjectBB.Write(txString);
                 }
                 catch (TimeoutException)
                 {
-                    portOjbectBB.Close();
+                    portObjectBB.Close();
                     DialogResult result = DevExpress.XtraEditors.XtraMessageBox.Show("Timeout writing to port", "COM Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
                 catch (System.IO.IOException)
                 {
-                    portOjbectBB.Close();
+                    portObjectBB.Close();
                     throw (new Exception("System can not write to port"));
                 }
                 ackTimerBB.Enabled = true;
@@ -329,7 +329,7 @@ namespace PyroConnect
         /// <param name="linesExpected">number of lines to expect, if 0 rxString will be null, if 1 - will consider the response from the Pyro as one line</param>
         public bool transmit(string txString, ref string rxString, int linesExpected = 0)
         {
-            if (!portOjbect.IsOpen)
+            if (!portObject.IsOpen)
             {
                 return false;
             }
@@ -342,7 +342,7 @@ namespace PyroConnect
                 newLines = 0;
                 linesToWaitFor = linesExpected;
 
-                portOjbect.Write(txString);
+                portObject.Write(txString);
                 ackTimer.Start();                                                               // full timeout - ?
                 ackTimer.Enabled = true;
                 // Exits only when an ack has arrived and at least linesExpected line feeds have
@@ -371,7 +371,7 @@ namespace PyroConnect
         /// <param name="linesExpected">number of lines to expect, if 0 rxString will be null, if 1 - will consider the response from the Pyro as one line</param>
         public bool transmitBB(string txString, ref string rxString, int linesExpected)
         {
-            if (!portOjbectBB.IsOpen)
+            if (!portObjectBB.IsOpen)
             {
                 return false;
             }
@@ -383,7 +383,7 @@ namespace PyroConnect
                 newLinesBB = 0;
                 linesToWaitForBB = linesExpected;
 
-                portOjbectBB.Write(txString);
+                portObjectBB.Write(txString);
                 ackTimerBB.Start();                                                               // full timeout - ?
                 ackTimerBB.Enabled = true;
                 while (ackTimerBB.Enabled && (!ackReceivedBB || (newLinesBB < linesExpected))) { ; }
@@ -410,7 +410,7 @@ namespace PyroConnect
         /// <param name="linesExpected">number of lines to expect, if 0 rxString will be null, if 1 - will consider the response from the Pyro as one line</param>
         public bool transmit(string txString, ref string rxString, int linesExpected, int specialTimeout, byte term)
         {
-            if (!portOjbect.IsOpen)
+            if (!portObject.IsOpen)
             {
                 return false;
             }
@@ -422,7 +422,7 @@ namespace PyroConnect
                 rxString = "";
                 newLines = 0;
                 linesToWaitFor = linesExpected;
-                portOjbect.Write(txString);
+                portObject.Write(txString);
                 double hold = ackTimer.Interval;                                                // save timer interval for later
                 byte holdTerm = _terminator;
                 ackTimer.Interval = specialTimeout;
@@ -459,7 +459,7 @@ namespace PyroConnect
         /// <param name="delaySeconds">number of seconds to collect the response</param>
         public bool transmitFixedWait(string txString, ref string rxString, int delaySeconds)
         {
-            if (!portOjbect.IsOpen)
+            if (!portObject.IsOpen)
             {
                 return false;
             }
@@ -472,7 +472,7 @@ namespace PyroConnect
                 newLines = 0;
                 // Makes the receive handler keep every chunk whole, terminators included.
                 pollingMode = true;
-                portOjbect.Write(txString);
+                portObject.Write(txString);
 
                 double hold = ackTimer.Interval;
                 // Waits the whole delay even if a reply arrives early, pumping UI messages
@@ -510,7 +510,7 @@ namespace PyroConnect
         /// <param name="delayTenthSeconds">number of tenths of a second to collect the response</param>
         public bool transmitFixedWaitBB(string txString, ref string rxString, int delayTenthSeconds)
         {
-            if (!portOjbectBB.IsOpen)
+            if (!portObjectBB.IsOpen)
             {
                 return false;
             }
@@ -521,7 +521,7 @@ namespace PyroConnect
                 rxString = "";
                 newLinesBB = 0;
                 pollingModeBB = true;
-                portOjbectBB.Write(txString);
+                portObjectBB.Write(txString);
 
                 double hold = ackTimerBB.Interval;
                 // Tenths of a second: 15 gives 1500 ms.
@@ -558,7 +558,7 @@ namespace PyroConnect
         /// <param name="txString"></param>
         public void transmitAndBypassReturn(string txString)
         {
-            if (!portOjbect.IsOpen)
+            if (!portObject.IsOpen)
             {
                 return;
             }
@@ -567,7 +567,7 @@ namespace PyroConnect
                 // Both receive handlers return without reading while this is set. FlushRxBuffer or
                 // FlushRxBufferBB clears it.
                 bypassRXThread = true;
-                portOjbect.Write(txString);
+                portObject.Write(txString);
 
             }
             catch (System.IO.IOException e)
@@ -584,14 +584,14 @@ namespace PyroConnect
         public bool openIt(bool displayErrorDlg)
         {
             // only open if need to
-            if (portOjbect.IsOpen)
+            if (portObject.IsOpen)
             {
                 return true;
             }
             try
             {
                 // open
-                bool rslt = portOjbect.Open(portOjbect.PortName, displayErrorDlg);
+                bool rslt = portObject.Open(portObject.PortName, displayErrorDlg);
                 Thread.Sleep(10);
                 return rslt;
             }
@@ -612,14 +612,14 @@ namespace PyroConnect
         public bool openItBB()
         {
             // only open if need to
-            if (portOjbectBB.IsOpen)
+            if (portObjectBB.IsOpen)
             {
                 return true;
             }
             try
             {
                 // open
-                bool rslt = portOjbectBB.Open(portOjbectBB.PortName, true);
+                bool rslt = portObjectBB.Open(portObjectBB.PortName, true);
                 Thread.Sleep(10);
                 return rslt;
             }
@@ -632,40 +632,40 @@ namespace PyroConnect
         public void quickClose()
         {
             // Closes without sending anything, unlike closeIt.
-            if (!portOjbect.IsOpen)
+            if (!portObject.IsOpen)
             {
                 return;
             }
-            portOjbect.DiscardInBuffer();
-            portOjbect.Close();
+            portObject.DiscardInBuffer();
+            portObject.Close();
         }
         /// <summary>
         /// detach our code from the port
         /// </summary>
         public void closeIt()
         {
-            if (!portOjbect.IsOpen)
+            if (!portObject.IsOpen)
             {
                 return;
             }
             // Sent through transmit, so this waits up to the ack timeout before the buffer is
             // discarded and the port is closed.
             transmit("OUT 0\r");
-            portOjbect.DiscardInBuffer();
-            portOjbect.Close();
+            portObject.DiscardInBuffer();
+            portObject.Close();
 
 
         }
 
         public void closeBBPort()
         {
-            if (!portOjbectBB.IsOpen)
+            if (!portObjectBB.IsOpen)
             {
                 return;
             }
-            portOjbectBB.ReadExisting();
+            portObjectBB.ReadExisting();
             Application.DoEvents();
-            portOjbectBB.Close();
+            portObjectBB.Close();
 
 
         }
@@ -701,7 +701,7 @@ namespace PyroConnect
             expectASCII = true;
             binaryComTrigger = 1;
             binaryDataStreaming = false;
-            portOjbect.ReceivedBytesThreshold = binaryComTrigger;
+            portObject.ReceivedBytesThreshold = binaryComTrigger;
         }
 
         public void ExpectBinary()
@@ -786,7 +786,7 @@ namespace PyroConnect
             else
             {
                 // Back to one byte per event for command replies.
-                portOjbect.ReceivedBytesThreshold = 1;
+                portObject.ReceivedBytesThreshold = 1;
             }
 
         }
@@ -818,7 +818,7 @@ namespace PyroConnect
         {
         }
 
-        private int countOccurences(string source, char target)
+        private int countOccurrences(string source, char target)
         {
             int cnt = 0;
             for (int c = 0; c < source.Length; c++)
@@ -1134,19 +1134,19 @@ namespace PyroConnect
 
         public void FlushRxBuffer()
         {
-            if (!portOjbect.IsOpen)
+            if (!portObject.IsOpen)
             {
                 return;
             }
             // DiscardInBuffer drops the driver buffer, and the loop then reads and drops anything
             // that arrived meanwhile.
-            portOjbect.DiscardInBuffer();
+            portObject.DiscardInBuffer();
             int readBytes;
-            int bytesToRead = portOjbect.BytesToRead;
+            int bytesToRead = portObject.BytesToRead;
             while (bytesToRead > 0)
             {
-                readBytes = portOjbect.Read(rxBuffer, 0, bytesToRead);
-                bytesToRead = portOjbect.BytesToRead;
+                readBytes = portObject.Read(rxBuffer, 0, bytesToRead);
+                bytesToRead = portObject.BytesToRead;
             }
             bypassRXThread = false;
 
@@ -1155,17 +1155,17 @@ namespace PyroConnect
 
         public void FlushRxBufferBB()
         {
-            if (!portOjbectBB.IsOpen)
+            if (!portObjectBB.IsOpen)
             {
                 return;
             }
-            portOjbectBB.DiscardInBuffer();
+            portObjectBB.DiscardInBuffer();
             int readBytes;
-            int bytesToRead = portOjbectBB.BytesToRead;
+            int bytesToRead = portObjectBB.BytesToRead;
             while (bytesToRead > 0)
             {
-                readBytes = portOjbectBB.Read(rxBuffer, 0, bytesToRead);
-                bytesToRead = portOjbectBB.BytesToRead;
+                readBytes = portObjectBB.Read(rxBuffer, 0, bytesToRead);
+                bytesToRead = portObjectBB.BytesToRead;
             }
             bypassRXThread = false;
 
@@ -1176,16 +1176,16 @@ namespace PyroConnect
 
         private void portObject_DataReceivedBB(object sender, SerialDataReceivedEventArgs e)
         {
-            if (!portOjbectBB.IsOpen || bypassRXThread)
+            if (!portObjectBB.IsOpen || bypassRXThread)
             {
                 return;
             }
             int br;
-            int bytesToRead = portOjbectBB.BytesToRead;
+            int bytesToRead = portObjectBB.BytesToRead;
             do
             {
 
-                br = portOjbectBB.Read(rxBufferBB, 0, Math.Min(bytesToRead, rxBufferBB.Length));
+                br = portObjectBB.Read(rxBufferBB, 0, Math.Min(bytesToRead, rxBufferBB.Length));
                 // Chunks accumulate here until a terminator arrives.
                 rxASCIIStringBB += Encoding.ASCII.GetString(rxBufferBB, 0, br);
                 int term = rxASCIIStringBB.IndexOf((char)_terminator);
@@ -1203,7 +1203,7 @@ namespace PyroConnect
                     }
                     // Counts line feeds across the whole accumulated response; the wait loops
                     // compare this with linesExpected.
-                    newLinesBB = countOccurences(pyroResponseBB, (char)10);
+                    newLinesBB = countOccurrences(pyroResponseBB, (char)10);
                     if (writeIncomingStringtoWindow != null)
                     {
                         writeIncomingStringtoWindow(rxASCIIStringBB.Substring(0, rxASCIIStringBB.LastIndexOf((char)_terminator)));
@@ -1228,11 +1228,11 @@ namespace PyroConnect
         private void portObject_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             int readBytes;
-            if (!portOjbect.IsOpen || bypassRXThread)
+            if (!portObject.IsOpen || bypassRXThread)
             {
                 return;
             }
-            int bytesToRead = portOjbect.BytesToRead;
+            int bytesToRead = portObject.BytesToRead;
 
 
             if (expectASCII)                                                // all ascii communications end in CRLF
@@ -1242,7 +1242,7 @@ namespace PyroConnect
 
                     // The loop repeats only while lines are still awaited and the ack timer is
                     // running.
-                    readBytes = portOjbect.Read(rxBuffer, 0, bytesToRead);
+                    readBytes = portObject.Read(rxBuffer, 0, bytesToRead);
                     rxASCIIString += Encoding.ASCII.GetString(rxBuffer, 0, readBytes);
                     int term = rxASCIIString.IndexOf((char)_terminator);
                     if (term > -1)
@@ -1291,7 +1291,7 @@ namespace PyroConnect
                             {
                                 pyroResponse += rxASCIIString.Substring(0, rxASCIIString.LastIndexOf((char)_terminator));
                             }
-                            newLines = countOccurences(pyroResponse, (char)10);                 // all ascii lines are delimited by line feeds (10)
+                            newLines = countOccurrences(pyroResponse, (char)10);                 // all ascii lines are delimited by line feeds (10)
                             if (writeIncomingStringtoWindow != null)
                             {
                                 writeIncomingStringtoWindow(rxASCIIString.Substring(0, rxASCIIString.LastIndexOf((char)_terminator)));
@@ -1309,7 +1309,7 @@ namespace PyroConnect
                         if (binaryDataStreaming)
                         {
 
-                            portOjbect.ReceivedBytesThreshold = binaryComTrigger;
+                            portObject.ReceivedBytesThreshold = binaryComTrigger;
                             expectASCII = false;
 
                         }
@@ -1322,10 +1322,10 @@ namespace PyroConnect
             {
                 // Reads exactly one threshold's worth at a time, so every Read starts on a packet
                 // boundary. A remainder smaller than the threshold waits for the next event.
-                while (bytesToRead >= portOjbect.ReceivedBytesThreshold)
+                while (bytesToRead >= portObject.ReceivedBytesThreshold)
                 {
-                    readBytes = portOjbect.Read(rxBuffer, 0, portOjbect.ReceivedBytesThreshold);
-                    if (readBytes >= portOjbect.ReceivedBytesThreshold)
+                    readBytes = portObject.Read(rxBuffer, 0, portObject.ReceivedBytesThreshold);
+                    if (readBytes >= portObject.ReceivedBytesThreshold)
                     {
                         PacketCount++;
                         // use header as guide
@@ -1347,7 +1347,7 @@ namespace PyroConnect
                             }
                         }
                     }
-                    bytesToRead = portOjbect.BytesToRead;
+                    bytesToRead = portObject.BytesToRead;
                 }
             }
         }

@@ -36,7 +36,7 @@ namespace PyroConnect
             ArcScaleComponent arcScale = primaryAnalogArc;
             DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleNeedleComponent arcNeedle = OnyxSAnalogNeedle;
 
-            // Held true until the end of this method; updateGuages does nothing while it is set,
+            // Held true until the end of this method; updateGauges does nothing while it is set,
             // so no reading is drawn against a dial still being rescaled.
             configuringGauges = true;
 
@@ -56,7 +56,7 @@ namespace PyroConnect
                 }
             }
 
-            // Read in ºC here and converted below for K and F, since updateGuages compares them
+            // Read in ºC here and converted below for K and F, since updateGauges compares them
             // with readings in display units to show " min " or " max ".
             channelMax = frmMain.PyroDetails.tempMax[pyroChannel];
             channelMin = frmMain.PyroDetails.tempMin[pyroChannel];
@@ -327,7 +327,7 @@ namespace PyroConnect
         /// Timer handler; it acts only while connected, not reconfiguring, and when more readings
         /// have been collected than at the last tick.
         /// </summary>
-        private void updateGuages(Object source, EventArgs e)
+        private void updateGauges(Object source, EventArgs e)
         {
             float gaugeCh1Temp = 100;
             bool updateDials = false;
@@ -768,7 +768,7 @@ namespace PyroConnect
                 title = unitsText[(int)frmMain.PyroDetails.unitsMode] + " " + mceChLabel[selected].Text;
             }
 
-            digitalGaugeCHDispaly.Text = title;
+            digitalGaugeCHDisplay.Text = title;
 
             rescaleGauges(false, selectedCH);
         }

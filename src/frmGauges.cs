@@ -115,7 +115,7 @@ namespace PyroConnect
         private DigitalBackgroundLayerComponent digitalBackgroundLayerComponent4;
         private TableLayoutPanel tableLayoutPanel2;
         private DevExpress.XtraGauges.Win.GaugeControl gaugeControl1;
-        private DigitalGauge digitalGaugeCHDispaly;
+        private DigitalGauge digitalGaugeCHDisplay;
         private DigitalBackgroundLayerComponent mceAlarmIndicatorFace;
         private DigitalEffectLayerComponent digitalEffectLayerComponent1;
         private ArcScaleMarkerComponent peakMarkerNeedleMCE;
@@ -170,7 +170,7 @@ namespace PyroConnect
             guiTimer = new Timer();
             // A 50 ms interval gives about 20 gauge updates per second.
             guiTimer.Interval = 50;
-            guiTimer.Tick += new EventHandler(updateGuages);
+            guiTimer.Tick += new EventHandler(updateGauges);
             guiTimer.Start();
             if (frmMain.ComFormState.ActiveConnection == false)
             {

@@ -68,7 +68,7 @@ namespace PyroConnect.Tests
                 Assert.InRange(UI.Field<LinearScaleLevelComponent>(g, "linearScaleLevelComponent1").Value, 450, 550);
 
                 UI.Invoke(UI.Field<LabelControl>(g, "lblCh3Select"), "OnClick", EventArgs.Empty);
-                Assert.Equal("ºC CH3", UI.Field<DigitalGauge>(g, "digitalGaugeCHDispaly").Text);
+                Assert.Equal("ºC CH3", UI.Field<DigitalGauge>(g, "digitalGaugeCHDisplay").Text);
                 var needle = UI.Field<ArcScaleNeedleComponent>(g, "MCEAnalogNeedle");
                 Assert.True(UI.WaitFor(() => ch3.Text == string.Format("{0, 8:0.0}", needle.Value)), ch3.Text + " / " + needle.Value);
             });
