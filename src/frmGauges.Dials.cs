@@ -275,7 +275,7 @@ namespace PyroConnect
 
             togglePeakIndicator(togglePeakMarker.IsOn);
             // Starting the peak at the new dial minimum means the first clamped reading always
-            // replaces it, since the test at 541 uses >=.
+            // replaces it, since the peak test in updateGauges uses >=.
             lastPeak[selectedCH] = arcScale.MinValue;
             arcNeedle.Value = (float)dialOuterMin;
  

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace PyroConnect.Tests
 {
-    // Live Capture (frmChart) jobs J15-J21 of jobs.md, driven through frmMain's ribbon and the
+    // Live Capture (frmChart) jobs, driven through frmMain's ribbon and the
     // chart's own buttons against the device stand-in.
     public class LiveCaptureTests
     {

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace PyroConnect.Tests
 {
-    // Saved log jobs (jobs.md J23-J27): logs are opened through frmMain.OpenSavedLog, as its
+    // Saved log jobs: logs are opened through frmMain.OpenSavedLog, as its
     // "Open Saved Log" item does after the file dialog.
     public class SavedLogTests
     {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace PyroConnect.Tests
 {
-    // The gauge panel, comm monitor and reference source windows (jobs J28-J30), opened from frmMain's ribbon.
+    // The gauge panel, comm monitor and reference source windows, opened from frmMain's ribbon.
     public class WindowsTests
     {
         [Fact]
