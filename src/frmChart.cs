@@ -1997,26 +1997,26 @@ namespace PyroConnect
                                 // is written back into nextReading, and the data table and log
                                 // calls later in this iteration receive it.
                                 nextReading.temp2 = limitRange(nextReading.temp2, (double)(oc.AxisY.WholeRange.MinValue), (double)(oc.AxisY.WholeRange.MaxValue));
-                                series0PointArray[pointIndex] = new SeriesPoint((uint)xAxisStartPosition + 1, nextReading.temp2);
+                                series0PointArray[pointIndex] = new SeriesPoint(xAxisStartPosition + 1, nextReading.temp2);
                             }
                             else
                             {
                                 nextReading.temp1 = limitRange(nextReading.temp1, (double)(oc.AxisY.WholeRange.MinValue), (double)(oc.AxisY.WholeRange.MaxValue));
-                                series0PointArray[pointIndex] = new SeriesPoint((uint)xAxisStartPosition + 1, nextReading.temp1);
+                                series0PointArray[pointIndex] = new SeriesPoint(xAxisStartPosition + 1, nextReading.temp1);
                             }
-                            series1PointArray[pointIndex]= new SeriesPoint((uint)xAxisStartPosition + 1, nextReading.ambient);
+                            series1PointArray[pointIndex]= new SeriesPoint(xAxisStartPosition + 1, nextReading.ambient);
 
                             //Series 2 and 3 the same, but values may not be flowing in based on display option mode
                             // on ONYX.L, confirm g58 command is honored even with invalid temperature measurements
                             scratchVal = limitRange(nextReading.curr1, (double)(oc.SecondaryAxesY[0].WholeRange.MinValue), (double)(oc.SecondaryAxesY[0].WholeRange.MaxValue));
-                            series2PointArray[pointIndex]= new SeriesPoint((uint)xAxisStartPosition + 1, scratchVal);
+                            series2PointArray[pointIndex]= new SeriesPoint(xAxisStartPosition + 1, scratchVal);
 
                             scratchVal = limitRange(nextReading.curr2, (double)(oc.SecondaryAxesY[0].WholeRange.MinValue), (double)(oc.SecondaryAxesY[0].WholeRange.MaxValue));
-                            series3PointArray[pointIndex] = new SeriesPoint((uint)xAxisStartPosition + 1, scratchVal);
+                            series3PointArray[pointIndex] = new SeriesPoint(xAxisStartPosition + 1, scratchVal);
 
                             // emissivity - only for MXE
                             if (frmMain.PyroDetails.modelCode == modelCodeList.modelMXE && frmMain.PyroDetails.ERate)
-                                series4PointArray[pointIndex] = new SeriesPoint((uint)xAxisStartPosition + 1, nextReading.emiss1);
+                                series4PointArray[pointIndex] = new SeriesPoint(xAxisStartPosition + 1, nextReading.emiss1);
                         }
 
                         else if (frmMain.PyroDetails.modelCode == modelCodeList.modelOR4000E)
@@ -2028,12 +2028,12 @@ namespace PyroConnect
                                 if (frmMain.PyroDetails.unitsMode != outputUnits.unitsCURRENT)
                                 {
                                     nextReading.temp1 = limitRange(nextReading.temp1, (double)(oc.AxisY.WholeRange.MinValue), (double)(oc.AxisY.WholeRange.MaxValue));
-                                    series0PointArray[pointIndex] = new SeriesPoint((uint)xAxisStartPosition + 1, nextReading.temp1);
+                                    series0PointArray[pointIndex] = new SeriesPoint(xAxisStartPosition + 1, nextReading.temp1);
                                 }
                                 else
                                 {
                                     scratchVal = limitRange(nextReading.curr1, (double)(oc.AxisY.WholeRange.MinValue), (double)(oc.AxisY.WholeRange.MaxValue));
-                                    series0PointArray[pointIndex] = new SeriesPoint((uint)xAxisStartPosition + 1, scratchVal);
+                                    series0PointArray[pointIndex] = new SeriesPoint(xAxisStartPosition + 1, scratchVal);
                                 }
 
                                 if (frmMain.PyroDetails.ERate)
@@ -2041,12 +2041,12 @@ namespace PyroConnect
                                     if (frmMain.PyroDetails.unitsMode == outputUnits.unitsCURRENT)
                                     {
                                         scratchVal = limitRange(nextReading.curr2, (double)(oc.AxisY.WholeRange.MinValue), (double)(oc.AxisY.WholeRange.MaxValue));
-                                        series1PointArray[pointIndex] = new SeriesPoint((uint)xAxisStartPosition + 1, scratchVal);
+                                        series1PointArray[pointIndex] = new SeriesPoint(xAxisStartPosition + 1, scratchVal);
                                     }
                                     else
                                     {
                                         scratchVal = limitRange(nextReading.emiss1, (double)(oc.SecondaryAxesY[0].WholeRange.MinValue), (double)(oc.SecondaryAxesY[0].WholeRange.MaxValue));
-                                        series1PointArray[pointIndex] = new SeriesPoint((uint)xAxisStartPosition + 1, scratchVal);
+                                        series1PointArray[pointIndex] = new SeriesPoint(xAxisStartPosition + 1, scratchVal);
                                     }
                                 }
                             }
@@ -2055,22 +2055,22 @@ namespace PyroConnect
                             if ((frmMain.PyroDetails.Modules[2] != MCEModuleTypes.moduleNone) && frmMain.PyroDetails.chON[2])
                             {
                                 scratchVal = limitRange(nextReading.temp3, (double)(oc.AxisY.WholeRange.MinValue), (double)(oc.AxisY.WholeRange.MaxValue));
-                                series2PointArray[pointIndex] = new SeriesPoint((uint)xAxisStartPosition + 1, scratchVal);
+                                series2PointArray[pointIndex] = new SeriesPoint(xAxisStartPosition + 1, scratchVal);
                                 if (frmMain.PyroDetails.ERate)
                                 {
                                     if (frmMain.PyroDetails.unitsMode == outputUnits.unitsCURRENT)
                                     {
                                         scratchVal = limitRange(nextReading.curr4, (double)(oc.AxisY.WholeRange.MinValue), (double)(oc.AxisY.WholeRange.MaxValue));
-                                        series3PointArray[pointIndex] = new SeriesPoint((uint)xAxisStartPosition + 1, scratchVal);
+                                        series3PointArray[pointIndex] = new SeriesPoint(xAxisStartPosition + 1, scratchVal);
                                     }
                                     else
                                     {
                                         scratchVal = limitRange(nextReading.emiss2, (double)(oc.SecondaryAxesY[0].WholeRange.MinValue), (double)(oc.SecondaryAxesY[0].WholeRange.MaxValue));
-                                        series3PointArray[pointIndex] = new SeriesPoint((uint)xAxisStartPosition + 1, scratchVal);
+                                        series3PointArray[pointIndex] = new SeriesPoint(xAxisStartPosition + 1, scratchVal);
                                     }
                                 }
                             }
-                            series4PointArray[pointIndex] = new SeriesPoint((uint)xAxisStartPosition + 1, nextReading.ambient);
+                            series4PointArray[pointIndex] = new SeriesPoint(xAxisStartPosition + 1, nextReading.ambient);
                         }
                         else if (frmMain.PyroDetails.modelCode == modelCodeList.modelOR4000T || frmMain.PyroDetails.modelCode == modelCodeList.modelOR400M 
                             || frmMain.PyroDetails.modelCode == modelCodeList.modelOR400T || frmMain.PyroDetails.modelCode == modelCodeList.modelOR4100T)
@@ -2078,24 +2078,24 @@ namespace PyroConnect
                             if ((frmMain.PyroDetails.Modules[0] != MCEModuleTypes.moduleNone) && frmMain.PyroDetails.chON[0])
                             {
                                 scratchVal = limitRange(nextReading.temp1, (double)(oc.AxisY.WholeRange.MinValue), (double)(oc.AxisY.WholeRange.MaxValue));
-                                series0PointArray[pointIndex] = new SeriesPoint((uint)xAxisStartPosition + 1, scratchVal);
+                                series0PointArray[pointIndex] = new SeriesPoint(xAxisStartPosition + 1, scratchVal);
                             }
                             if ((frmMain.PyroDetails.Modules[1] != MCEModuleTypes.moduleNone) && frmMain.PyroDetails.chON[1])
                             {
                                 scratchVal = limitRange(nextReading.temp2, (double)(oc.AxisY.WholeRange.MinValue), (double)(oc.AxisY.WholeRange.MaxValue));
-                                series1PointArray[pointIndex] = new SeriesPoint((uint)xAxisStartPosition + 1, scratchVal);
+                                series1PointArray[pointIndex] = new SeriesPoint(xAxisStartPosition + 1, scratchVal);
                             }
                             if ((frmMain.PyroDetails.Modules[2] != MCEModuleTypes.moduleNone) && frmMain.PyroDetails.chON[2])
                             {
                                 scratchVal = limitRange(nextReading.temp3, (double)(oc.AxisY.WholeRange.MinValue), (double)(oc.AxisY.WholeRange.MaxValue));
-                                series2PointArray[pointIndex] = new SeriesPoint((uint)xAxisStartPosition + 1, scratchVal);
+                                series2PointArray[pointIndex] = new SeriesPoint(xAxisStartPosition + 1, scratchVal);
                             }
                             if ((frmMain.PyroDetails.Modules[3] != MCEModuleTypes.moduleNone) && frmMain.PyroDetails.chON[3])
                             {
                                 scratchVal = limitRange(nextReading.temp4, (double)(oc.AxisY.WholeRange.MinValue), (double)(oc.AxisY.WholeRange.MaxValue));
-                                series3PointArray[pointIndex] = new SeriesPoint((uint)xAxisStartPosition + 1, scratchVal);
+                                series3PointArray[pointIndex] = new SeriesPoint(xAxisStartPosition + 1, scratchVal);
                             }
-                            series4PointArray[pointIndex] = new SeriesPoint((uint)xAxisStartPosition + 1, nextReading.ambient);
+                            series4PointArray[pointIndex] = new SeriesPoint(xAxisStartPosition + 1, nextReading.ambient);
                         }
                         pointIndex++;
                     }
@@ -2197,7 +2197,7 @@ namespace PyroConnect
                     // The 1 tells ApplyUserScale to act on the primary axis.
                     scaleDlg = new frmAxisScale(min, (double)oc.AxisY.WholeRange.MaxValue, 
                                                 (double)oc.AxisY.VisualRange.MinValue, (double)oc.AxisY.VisualRange.MaxValue, 
-                                                (double)oc.AxisY.NumericScaleOptions.GridSpacing, 1, true);    // Primary Y axis
+                                                oc.AxisY.NumericScaleOptions.GridSpacing, 1, true);    // Primary Y axis
 				    ScaleDlgOpen = true;
 				    scaleDlg.Owner = this;
 				    scaleDlg.Show();
@@ -2211,7 +2211,7 @@ namespace PyroConnect
                 {
                     scaleDlg = new frmAxisScale((double)oc.SecondaryAxesY[0].WholeRange.MinValue, (double)oc.SecondaryAxesY[0].WholeRange.MaxValue,
 				        (double)oc.SecondaryAxesY[0].VisualRange.MinValue, (double)oc.SecondaryAxesY[0].VisualRange.MaxValue,
-				        (double)oc.SecondaryAxesY[0].NumericScaleOptions.GridSpacing, 2, true);	// Secondary Y axis
+				        oc.SecondaryAxesY[0].NumericScaleOptions.GridSpacing, 2, true);	// Secondary Y axis
 			        ScaleDlgOpen = true;
 			        scaleDlg.Owner = this;
 			        scaleDlg.Show();

@@ -970,13 +970,13 @@ namespace PyroConnect
                     // moduleTemp are looked up.
                     for (i = 0; i < (2 * intChanCount); i++)
                     {
-                        if (frmMain.PyroDetails.Modules[(int)(i / 2)] == MCEModuleTypes.moduleTemp)
+                        if (frmMain.PyroDetails.Modules[i / 2] == MCEModuleTypes.moduleTemp)
                         {
                             string channelName;
                             if (((i + 2) % 2) != 0)
-                                channelName = "ch" + (((int)(i / 2)) + 1).ToString() + "_max_temp_range_c";
+                                channelName = "ch" + ((i / 2) + 1).ToString() + "_max_temp_range_c";
                             else
-                                channelName = "ch" + (((int)(i / 2)) + 1).ToString() + "_min_temp_range_c";
+                                channelName = "ch" + ((i / 2) + 1).ToString() + "_min_temp_range_c";
                             int rangeMax = modelText.IndexOf(channelName);
                             string tempVal;
                             if (rangeMax >= 0)
@@ -990,9 +990,9 @@ namespace PyroConnect
                                 double outD;
                                 double.TryParse(tempVal, NumberStyles.Any, CultureInfo.InvariantCulture, out outD);
                                 if (((i + 2) % 2) != 0)
-                                    frmMain.PyroDetails.tempMax[(int)(i / 2)] = (int)outD;
+                                    frmMain.PyroDetails.tempMax[i / 2] = (int)outD;
                                 else
-                                    frmMain.PyroDetails.tempMin[(int)(i / 2)] = (int)outD;
+                                    frmMain.PyroDetails.tempMin[i / 2] = (int)outD;
                             }
                         }
                     }

@@ -605,7 +605,7 @@ namespace PyroConnect
                         gaugeCh1Temp = arcScale.MinValue;
                     }
 
-                    arcNeedle.Value = (float)gaugeCh1Temp;
+                    arcNeedle.Value = gaugeCh1Temp;
 
                     if (gaugeCh1Temp >= lastPeak[selectedCH])
                     {

@@ -94,7 +94,7 @@ namespace PyroConnect
 
             // Buttons are told apart by their position in the Buttons collection. A button with no
             // Tag does nothing.
-            if (((WindowsUIButton)button).Tag != null)
+            if (button.Tag != null)
             {
                 if (e.Button == captureChartButtons.Buttons[0])
                 {
@@ -402,8 +402,8 @@ namespace PyroConnect
                         oc.SecondaryAxesY[0].WholeRange.MaxValue = 250;
 
                         //reset user scale
-                        oc.SecondaryAxesY[0].VisualRange.MinValue = (object)frmMain.LiveChartState.y2Min;
-                        oc.SecondaryAxesY[0].VisualRange.MaxValue = (object)frmMain.LiveChartState.y2Max;
+                        oc.SecondaryAxesY[0].VisualRange.MinValue = frmMain.LiveChartState.y2Min;
+                        oc.SecondaryAxesY[0].VisualRange.MaxValue = frmMain.LiveChartState.y2Max;
 
                         oc.SecondaryAxesY[0].NumericScaleOptions.GridAlignment = NumericGridAlignment.Ones;
                         oc.SecondaryAxesY[0].NumericScaleOptions.GridSpacing = 10;
@@ -461,8 +461,8 @@ namespace PyroConnect
                             
                             // The visual range uses the logarithmic limits, not the linear ones
                             // used for ambient.
-                            oc.SecondaryAxesY[0].VisualRange.MinValue = (object)frmMain.LiveChartState.y2MinLog;
-                            oc.SecondaryAxesY[0].VisualRange.MaxValue = (object)frmMain.LiveChartState.y2MaxLog;
+                            oc.SecondaryAxesY[0].VisualRange.MinValue = frmMain.LiveChartState.y2MinLog;
+                            oc.SecondaryAxesY[0].VisualRange.MaxValue = frmMain.LiveChartState.y2MaxLog;
 
                             oc.SecondaryAxesY[0].NumericScaleOptions.GridAlignment = NumericGridAlignment.Ones;
                             oc.SecondaryAxesY[0].NumericScaleOptions.GridSpacing = 0.01;
@@ -521,8 +521,8 @@ namespace PyroConnect
         {
             oc.SecondaryAxesY[0].WholeRange.MinValue = -.1;
             oc.SecondaryAxesY[0].WholeRange.MaxValue = 1.1;
-            oc.SecondaryAxesY[0].VisualRange.MinValue = (object)frmMain.LiveChartState.y2Min;
-            oc.SecondaryAxesY[0].VisualRange.MaxValue = (object)frmMain.LiveChartState.y2Max;
+            oc.SecondaryAxesY[0].VisualRange.MinValue = frmMain.LiveChartState.y2Min;
+            oc.SecondaryAxesY[0].VisualRange.MaxValue = frmMain.LiveChartState.y2Max;
 
             oc.SecondaryAxesY[0].NumericScaleOptions.GridAlignment = NumericGridAlignment.Ones;
             oc.SecondaryAxesY[0].NumericScaleOptions.GridSpacing = 0.1;

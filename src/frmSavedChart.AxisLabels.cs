@@ -39,7 +39,7 @@ namespace PyroConnect
                         (double)oc.AxisY.WholeRange.MaxValue,
                         (double)oc.AxisY.VisualRange.MinValue,
                         (double)oc.AxisY.VisualRange.MaxValue,
-                        (double)oc.AxisY.NumericScaleOptions.GridSpacing,
+                        oc.AxisY.NumericScaleOptions.GridSpacing,
                         1,
                         false
                    );
@@ -52,7 +52,7 @@ namespace PyroConnect
                         (double)oc.SecondaryAxesY[0].WholeRange.MaxValue,
                         (double)oc.SecondaryAxesY[0].VisualRange.MinValue,
                         (double)oc.SecondaryAxesY[0].VisualRange.MaxValue,
-                        (double)oc.SecondaryAxesY[0].NumericScaleOptions.GridSpacing,
+                        oc.SecondaryAxesY[0].NumericScaleOptions.GridSpacing,
                         2,
 						false
                    );
@@ -71,7 +71,7 @@ namespace PyroConnect
                         (double)oc.AxisX.WholeRange.MaxValue,
                         (double)oc.AxisX.VisualRange.MinValue,
                         (double)oc.AxisX.VisualRange.MaxValue,
-                        (double)oc.AxisX.NumericScaleOptions.GridSpacing,
+                        oc.AxisX.NumericScaleOptions.GridSpacing,
                         3,
 						false
                    );
