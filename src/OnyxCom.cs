@@ -121,7 +121,7 @@ namespace PyroConnect
             portObjectBB.BaudRate = 115200;
             portObjectBB.DataBits = 7;
             portObjectBB.Parity = Parity.Even;
-            // Kept equal to rxBufferBB so that a single Read of BytesToRead fits the array.
+            // Kept equal to rxBufferBB; each Read is also capped at the array's length.
             portObjectBB.ReadBufferSize = rxBufferBB.Length;
             portObjectBB.DataReceived += portObject_DataReceivedBB;
 
