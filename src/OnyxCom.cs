@@ -89,13 +89,11 @@ namespace PyroConnect
             // One-shot timer: it disables itself on expiry, and that is what ends the transmit
             // wait loops.
             ackTimer.AutoReset = false;
-            ackTimer.Elapsed += OnTimedEvent;
 
             ackTimerBB = new System.Timers.Timer();                           // tracking ack byte
             // The BB port waits twice as long, 400 ms, for its acknowledgement.
             ackTimerBB.Interval = 400;
             ackTimerBB.AutoReset = false;
-            ackTimerBB.Elapsed += OnTimedEventBB;
 
             // create port object and set some safe values
             portObject = new SafeSerialPort();
@@ -808,14 +806,6 @@ namespace PyroConnect
 
             }
 
-        }
-
-        private static void OnTimedEvent(Object source, ElapsedEventArgs e)
-        {
-        }
-
-        private static void OnTimedEventBB(Object source, ElapsedEventArgs e)
-        {
         }
 
         private int countOccurrences(string source, char target)
